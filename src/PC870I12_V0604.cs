@@ -2,19 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Siemens.Welrator.Hmi.Utah.Foundation;
-using Siemens.Welrator.Hmi.Utah.Types;
-using Siemens.Welrator.Hmi.Utah.Widget;
-using Siemens.Welrator.Hmi.Utah.CoreServices;
-using Siemens.Welrator.Hmi.Utah.Applicationinterfaces;
-using Siemens.Welrator.Hmi.Utah.Graphics;
-using Siemens.Welrator.Hmi.Utah.Focus;
-using Siemens.Welrator.Hmi.Utah.WidgetServices;
 using Siemens.Welrator.Hmi.Utah.GraphX.GraphXDevices;
-using Siemens.Welrator.Hmi.Utah.GraphX.GraphXTypes;
-using Siemens.Welrator.Hmi.Utah.GraphX.GraphXManager;
 using Siemens.Welrator.Hmi.Utah.Text;
-using Siemens.Welrator.Hmi.Utah.Image;
 
 namespace Siemens.Welrator.Hmi.Utah.Device
 {

@@ -1,0 +1,188 @@
+// Stand-in for the design tool's Common.Base part (the host's object model, its attributes and
+// converters). It is not part of the plug-in and only holds what the plug-in calls.
+using System;
+using System.Collections;
+using System.ComponentModel;
+
+namespace Siemens.Welrator.Hmi.Utah.Common.Base
+{
+	/// <summary>
+	/// Any object of the host's object model.
+	/// </summary>
+	public interface IHmiObject
+	{
+	}
+
+	/// <summary>
+	/// Reads and writes an object's properties by name.
+	/// </summary>
+	public interface IPropertyAccess
+	{
+		object this[string propertyName] { get; set; }
+	}
+
+	/// <summary>
+	/// An object that keeps its properties in one table, reached by name.
+	/// </summary>
+	public interface IPropertyTable : IPropertyAccess
+	{
+	}
+
+	/// <summary>
+	/// Refers to another object of the model.
+	/// </summary>
+	public class HmiObjectHandle
+	{
+		private IHmiObject target;
+
+		public HmiObjectHandle(IHmiObject target)
+		{
+			this.target = target;
+		}
+
+		public IHmiObject Target
+		{
+			get { return target; }
+		}
+	}
+
+	/// <summary>
+	/// Base of the model's objects; a value written is the value read back.
+	/// </summary>
+	public class HmiObject : IHmiObject
+	{
+		private string name = "";
+		private string displayNameLocalized = "";
+		private int creatorId;
+		private DateTime lastModified = DateTime.Now;
+		private HmiObjectHandle parent;
+		private IList generatorAssemblies = new ArrayList();
+
+		public string Name
+		{
+			get { return name; }
+			set { name = value; }
+		}
+
+		public string DisplayNameLocalized
+		{
+			get { return displayNameLocalized; }
+			set { displayNameLocalized = value; }
+		}
+
+		public int CreatorId
+		{
+			get { return creatorId; }
+			set { creatorId = value; }
+		}
+
+		public DateTime LastModified
+		{
+			get { return lastModified; }
+			set { lastModified = value; }
+		}
+
+		public HmiObjectHandle Parent
+		{
+			get { return parent; }
+			set { parent = value; }
+		}
+
+		public HmiObjectHandle Container
+		{
+			get { return parent; }
+		}
+
+		public int DeviceNumber
+		{
+			get { return 0; }
+		}
+
+		public IList GeneratorAssemblies
+		{
+			get { return generatorAssemblies; }
+		}
+
+		public string HmiTypeName
+		{
+			get { return GetType().FullName; }
+		}
+
+		public Type SubType
+		{
+			get { return GetType(); }
+		}
+	}
+
+	/// <summary>
+	/// Outcome of a property look-up.
+	/// </summary>
+	public enum PropertyResults
+	{
+		OK,
+		Failed,
+		Error,
+		Bad,
+		Empty,
+		NotSet,
+		NotFound,
+		ValueNotFound,
+		DefaultValueNotFound,
+		DefaultValueError,
+		NoDefaultValue,
+		HasStaticDefault,
+		InvalidPropertyName,
+		VetoProperty,
+		DetailFetchFailed,
+		UIncorrect
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class NonReusableAttribute : Attribute
+	{
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class ExcludeFromAuditAttribute : Attribute
+	{
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class FlatCopyAttribute : Attribute
+	{
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class DeepCopyAttribute : Attribute
+	{
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class NoReplaceAttribute : Attribute
+	{
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class NoCompareAttribute : Attribute
+	{
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class IgnoreReferenceAttribute : Attribute
+	{
+	}
+
+	public class HmiObjectHandleTypeConverter : TypeConverter
+	{
+	}
+}
+
+namespace Siemens.Welrator.Hmi.Utah.Common.Base
+{
+	public class UIEnumTypeConverter : EnumConverter
+	{
+		public UIEnumTypeConverter(System.Type type) : base(type)
+		{
+		}
+	}
+}

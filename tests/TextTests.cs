@@ -1,0 +1,34 @@
+using System.Drawing;
+using Example;
+using Siemens.Welrator.Hmi.Utah.Device;
+using Siemens.Welrator.Hmi.Utah.Text;
+using Xunit;
+
+namespace Device.Tests
+{
+	public class TextTests
+	{
+		[Fact]
+		public void TextProxyPassesAnEditToItsText()
+		{
+			var proxy = (DeviceProxy_Siemens_Welrator_Hmi_Utah_Text_HmiText) Host.CreateProxy("Siemens.Welrator.Hmi.Utah.Text.HmiText");
+
+			Host.Edit(proxy, "MaxLength", 40);
+
+			Assert.Equal(40, ((HmiText) proxy.BaseHmiObject).MaxLength);
+		}
+
+		[Fact]
+		public void FontSettingReadsBackAsTheFontThePanelShows()
+		{
+			var setting = new HmiDeviceLanguageFontSetting();
+			var proxy = new DeviceProxy_Siemens_Welrator_Hmi_Utah_Text_HmiDeviceLanguageFontSetting(setting);
+
+			proxy.DefaultFont = new Font(FontFamily.GenericSansSerif, 10.4f, FontStyle.Bold, GraphicsUnit.Pixel);
+
+			Assert.Equal(10f, proxy.DefaultFont.Size);
+			Assert.Equal(GraphicsUnit.Pixel, proxy.DefaultFont.Unit);
+			Assert.True(proxy.DefaultFont.Bold);
+		}
+	}
+}
