@@ -175,6 +175,71 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 	public class HmiObjectHandleTypeConverter : TypeConverter
 	{
 	}
+
+	/// <summary>
+	/// A list of handles to other objects.
+	/// </summary>
+	public interface IHmiObjectHandleList : IList
+	{
+	}
+
+	public class HmiObjectHandleList : ArrayList, IHmiObjectHandleList
+	{
+	}
+
+	public class ObjectChangedEventArgs : EventArgs
+	{
+	}
+
+	public delegate void ObjectChangedEventHandler(object sender, ObjectChangedEventArgs e);
+
+	public enum CopyModes
+	{
+		DoNotCopy,
+		UtahCopy
+	}
+
+	[Flags]
+	public enum ComparisonStyles
+	{
+		DoNotCompare = 0,
+		UEquals = 1,
+		UNeglectNamesForced = 2,
+		DeltaComparison = 4,
+		Discrete = 8,
+		Everything = 16
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class CopyCompareAttribute : Attribute
+	{
+		public CopyCompareAttribute(CopyModes mode)
+		{
+		}
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class ComparisonStyleAttribute : Attribute
+	{
+		public ComparisonStyleAttribute(ComparisonStyles styles, string ignoredFields)
+		{
+		}
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class OpenReferenceCopyAttribute : Attribute
+	{
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class UtahIgnoreAttribute : Attribute
+	{
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class DoNotSaveInBlobAttribute : Attribute
+	{
+	}
 }
 
 namespace Siemens.Welrator.Hmi.Utah.Common.Base
