@@ -18,6 +18,22 @@ namespace Device.Tests
 			Assert.Equal(40, ((HmiText) proxy.BaseHmiObject).MaxLength);
 		}
 
+		[Theory]
+		[InlineData("Siemens.Welrator.Hmi.Utah.Text.HmiText")]
+		[InlineData("Siemens.Welrator.Hmi.Utah.Text.HmiImage")]
+		[InlineData("Siemens.Welrator.Hmi.Utah.Text.HmiImageList")]
+		[InlineData("Siemens.Welrator.Hmi.Utah.Text.HmiImageRange")]
+		[InlineData("Siemens.Welrator.Hmi.Utah.Text.HmiTextImageRange")]
+		[InlineData("Siemens.Welrator.Hmi.Utah.Text.HmiOnlineLanguage")]
+		[InlineData("Siemens.Welrator.Hmi.Utah.Text.HmiProjectLanguage")]
+		[InlineData("Siemens.Welrator.Hmi.Utah.Text.HmiProjectLanguageSettings")]
+		[InlineData("Siemens.Welrator.Hmi.Utah.Text.HmiDeviceLanguageFontSetting")]
+		[InlineData("Siemens.Welrator.Hmi.Utah.Text.HmiFontList")]
+		public void TextAndImageProxiesShowEveryProperty(string hostType)
+		{
+			Assert.Empty(Grid.Errors(Host.CreateProxy(hostType)));
+		}
+
 		[Fact]
 		public void FontSettingReadsBackAsTheFontThePanelShows()
 		{
