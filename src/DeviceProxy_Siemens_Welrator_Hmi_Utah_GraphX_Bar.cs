@@ -304,7 +304,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
                     // The default comes from the base class by property name, so the string must
                     // match the property's own name.
                     object value = base.GetDefaultValue("BackFillStyle", out propertyResult);
-                    if (propertyResult != PropertyResults.OK)
+                    if (propertyResult == PropertyResults.OK)
                     {
                         // The default is returned as an object and unboxed, so the base must
                         // supply a FillStyle for this name.
@@ -882,7 +882,7 @@ baseHmiObject["CountSubDivisions"] = value;
                     // The name passed here must stay equal to the property name, because the base
                     // looks up the default by string.
                     object value = base.GetDefaultValue("EdgeStyle", out propertyResult);
-                    if (propertyResult != PropertyResults.OK)
+                    if (propertyResult == PropertyResults.OK)
                     {
                         result = (LineStyle)value;
                     }
@@ -967,7 +967,7 @@ baseHmiObject["EdgeStyle"] = value;
                     // Looks up the default for "Flashing" by name, the same way the other
                     // whitelisted enums do.
                     object value = base.GetDefaultValue("Flashing", out propertyResult);
-                    if (propertyResult != PropertyResults.OK)
+                    if (propertyResult == PropertyResults.OK)
                     {
                         result = (FlashingType)value;
                     }
@@ -1627,7 +1627,7 @@ baseHmiObject["Left"] = value;
                 if (!LineEndShape_IsValid(result))
                 {
                     object value = base.GetDefaultValue("LineEndShape", out propertyResult);
-                    if (propertyResult != PropertyResults.OK)
+                    if (propertyResult == PropertyResults.OK)
                     {
                         result = (LineEndShapeStyle)value;
                     }
@@ -2025,7 +2025,7 @@ baseHmiObject["ScaleLabelFieldLength"] = value;
                 if (!ScalingType_IsValid(result))
                 {
                     object value = base.GetDefaultValue("ScalingType", out propertyResult);
-                    if (propertyResult != PropertyResults.OK)
+                    if (propertyResult == PropertyResults.OK)
                     {
                         result = (BarScalingTyp)value;
                     }

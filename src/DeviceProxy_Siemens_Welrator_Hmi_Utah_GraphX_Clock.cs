@@ -1,7 +1,6 @@
 using System.Drawing;
 using System;
 using System.ComponentModel;
-using Siemens.Welrator.Hmi.Utah.Device.DeviceManager.Implementations;
 using Siemens.Welrator.Hmi.Utah.GraphX;
 using Siemens.Welrator.Hmi.Utah.Common.Base;
 using Siemens.Welrator.Hmi.Utah.Device;

@@ -4,52 +4,10 @@ using System.Drawing.Design;
 using System.Windows.Forms;
 using System.ComponentModel;
 
-using Siemens.Welrator.Hmi.Utah.Logging;
-using Siemens.Welrator.Hmi.Utah.Logging.Interfaces;
-using Siemens.Welrator.Hmi.Utah.Logging.Managers;
-using Siemens.Welrator.Hmi.Utah.Communication.Managers;
-using Siemens.Welrator.Hmi.Utah.Communication.Interfaces;
 using Siemens.Welrator.Hmi.Utah.Common;
 using Siemens.Welrator.Hmi.Utah.Common.Base;
 using Siemens.Welrator.Hmi.Utah.Common.UI;
 using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary;
-using Siemens.Welrator.Hmi.Utah.Common.Interfaces;
-using Siemens.Welrator.Hmi.Utah.Message.Interfaces;
-using Siemens.Welrator.Hmi.Utah.Message.Managers;
-using Siemens.Welrator.Hmi.Utah.Text.Interfaces;
-using Siemens.Welrator.Hmi.Utah.Text.Managers;
-using Siemens.Welrator.Hmi.Utah.Tag.TagManagers;
-using Siemens.Welrator.Hmi.Utah.Tag.Interfaces;
-using Siemens.Welrator.Hmi.Utah.ScreenNavigation.Interfaces;
-using Siemens.Welrator.Hmi.Utah.ScreenNavigation;
-using Siemens.Welrator.Hmi.Utah.RTSecurity.Interfaces;
-using Siemens.Welrator.Hmi.Utah.RTSecurity.RTSecurityManager;
-using Siemens.Welrator.Hmi.Utah.Cycles.Interfaces;
-using Siemens.Welrator.Hmi.Utah.Scheduler.Interfaces;
-using Siemens.Welrator.Hmi.Utah.Cycles.CycleManager;
-using Siemens.Welrator.Hmi.Utah.Device.Interfaces;
-using Siemens.Welrator.Hmi.Utah.Device.DeviceManager;
-using Siemens.Welrator.Hmi.Utah.Scripting.Interfaces;
-using Siemens.Welrator.Hmi.Utah.Scripting;
-using Siemens.Welrator.Hmi.Utah.Scripting.FunctionListManager;
-using Siemens.Welrator.Hmi.Utah.Scripting.UserScriptManager;
-using Siemens.Welrator.Hmi.Utah.Scripting.FunctionListEntryManager;
-using Siemens.Welrator.Hmi.Utah.Scripting.ParameterInstanceManager;
-using Siemens.Welrator.Hmi.Utah.Scripting.SystemFunctionManager;
-using Siemens.Welrator.Hmi.Utah.Dynamics.Interfaces;
-using Siemens.Welrator.Hmi.Utah.Dynamics.DynamicManager;
-using Siemens.Welrator.Hmi.Utah.Recipe.Interfaces;
-using Siemens.Welrator.Hmi.Utah.Recipe.RecipeManager;
-using Siemens.Welrator.Hmi.Utah.Message.Foundation;
-using Siemens.Welrator.Hmi.Utah.Synchronizer.ImageManager;
-using Siemens.Welrator.Hmi.Utah.Curve.Interfaces;
-using Siemens.Welrator.Hmi.Utah.Curve.CurveManager;
-using Siemens.Welrator.Hmi.Utah.Project.ProjectManager;
-using Siemens.Welrator.Hmi.Utah.Reports.Interfaces;
-using Siemens.Welrator.Hmi.Utah.Reports.Runtime.RuntimeManager;
-using Siemens.Welrator.Hmi.Utah.ReportsFrame;
-
-using Siemens.Welrator.Hmi.Utah.ScreenModules.Interfaces;
 
 namespace Siemens.Welrator.Hmi.Utah.Device
 {

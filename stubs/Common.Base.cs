@@ -251,3 +251,246 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 		}
 	}
 }
+
+namespace Siemens.Welrator.Hmi.Utah.Common.Base
+{
+	using System;
+	using System.ComponentModel;
+
+	/// <summary>
+	/// The values a property may take: a list, or the bounds MinValue and MaxValue.
+	/// </summary>
+	[AttributeUsage(AttributeTargets.All)]
+	public class RangeAttribute : Attribute
+	{
+		public RangeAttribute()
+		{
+		}
+
+		public RangeAttribute(params object[] values)
+		{
+			Values = values;
+		}
+
+		public object[] Values { get; private set; }
+		public double MinValue { get; set; }
+		public double MaxValue { get; set; }
+	}
+
+	[Flags]
+	public enum ValidationStyle
+	{
+		None = 0,
+		TopLevelOnly = 1,
+		GroupSection = 2,
+		TCPMONITOR = 4
+	}
+
+	/// <summary>
+	/// The object types a handle property may refer to.
+	/// </summary>
+	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
+	public class ApplicableTypesAttribute : Attribute
+	{
+		public ApplicableTypesAttribute(string types)
+		{
+		}
+
+		public ApplicableTypesAttribute(string types, string displayProperty, bool allowEmpty)
+		{
+		}
+
+		public ApplicableTypesAttribute(string types, string editor, string category, string filter, bool allowEmpty)
+		{
+		}
+
+		public ApplicableTypesAttribute(string types, string editor, string category, string filter, bool allowEmpty, bool allowNew, bool validate)
+		{
+		}
+
+		public ApplicableTypesAttribute(string types, string editor, string category, string filter, bool allowEmpty, bool allowNew, ValidationStyle validation)
+		{
+		}
+	}
+
+	public enum EventKind
+	{
+		Fire,
+		Answer
+	}
+
+	public enum EventType
+	{
+		Mouse,
+		Verify
+	}
+
+	public enum EventPlayMode
+	{
+		Normal,
+		Fast
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class ScriptEventAttribute : Attribute
+	{
+		public ScriptEventAttribute()
+		{
+		}
+
+		public ScriptEventAttribute(int kind)
+		{
+		}
+
+		public ScriptEventAttribute(EventKind kind)
+		{
+		}
+
+		public ScriptEventAttribute(EventType type)
+		{
+		}
+
+		public ScriptEventAttribute(EventPlayMode mode)
+		{
+		}
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class ScriptEventGroupAttribute : Attribute
+	{
+		public ScriptEventGroupAttribute(string group)
+		{
+		}
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class HandleAsAttribute : Attribute
+	{
+		public HandleAsAttribute(string typeName)
+		{
+		}
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class MaxTextLengthAttribute : Attribute
+	{
+		public int MaxTextLength { get; set; }
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class TextObjectPropertiesAttribute : Attribute
+	{
+		public bool LanguageDependent { get; set; }
+		public bool WordWrap { get; set; }
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class NoLanguagePropertyAttribute : Attribute
+	{
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class AnimationBrowsableAttribute : Attribute
+	{
+		public AnimationBrowsableAttribute(bool browsable)
+		{
+		}
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class AnimationForeColorAttribute : Attribute
+	{
+		public AnimationForeColorAttribute(bool isForeColor)
+		{
+		}
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class AnimationBackColorAttribute : Attribute
+	{
+		public AnimationBackColorAttribute(bool isBackColor)
+		{
+		}
+	}
+
+	/// <summary>
+	/// The colour properties of a screen item, by role.
+	/// </summary>
+	[AttributeUsage(AttributeTargets.All)]
+	public class ColorPropertyNamesAttribute : Attribute
+	{
+		public string BackColor { get; set; }
+		public string TextColor { get; set; }
+		public string LineColor { get; set; }
+		public string LineStyle { get; set; }
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class FontPropertyNameAttribute : Attribute
+	{
+		public string FontPropertyName { get; set; }
+	}
+
+	public enum PropertyDirections
+	{
+		Default,
+		Input,
+		AlwaysOutput,
+		InOut,
+		PropRdWr,
+		FromHmiObject
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class DirectionAttribute : Attribute
+	{
+		public DirectionAttribute()
+		{
+		}
+
+		public DirectionAttribute(PropertyDirections direction, string propertyName)
+		{
+		}
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class DynamicAttribute : Attribute
+	{
+		public DynamicAttribute(bool dynamic)
+		{
+		}
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class AvailableDataTypeAttribute : Attribute
+	{
+	}
+
+	public class ColorToRGBConverter : TypeConverter
+	{
+	}
+
+	public class IntegerTypeConverter : TypeConverter
+	{
+	}
+
+	public class DecimalTypeConverter : TypeConverter
+	{
+	}
+
+	public class BooleanTypeConverter : TypeConverter
+	{
+	}
+
+	public class UIImageTypeConverter : TypeConverter
+	{
+	}
+
+	public class PasswordConverter : TypeConverter
+	{
+	}
+
+	public class InvisiblePropertyConverter : TypeConverter
+	{
+	}
+}

@@ -31,3 +31,53 @@ namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary
 	{
 	}
 }
+
+namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace
+{
+	public class UIBooleanCheckBoxEditor : UITypeEditor
+	{
+	}
+
+	public class UIBooleanEditor : UITypeEditor
+	{
+	}
+
+	public class UISpinEditor : UITypeEditor
+	{
+	}
+
+	public class UISpinEditorPrxLimits : UITypeEditor
+	{
+	}
+
+	public class UIValueEditor : UITypeEditor
+	{
+	}
+
+	public class UIObjectPickerEditor : UITypeEditor
+	{
+	}
+
+	public class UIButtonListEditor : UITypeEditor
+	{
+	}
+}
+
+namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary
+{
+	public class UIColorEditor : UITypeEditor
+	{
+	}
+
+	public class FontEditor : UITypeEditor
+	{
+	}
+
+	public class UIEnumEditor : UITypeEditor
+	{
+	}
+
+	public class UIVisibleColumnsEditor : UITypeEditor
+	{
+	}
+}

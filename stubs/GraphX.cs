@@ -36,3 +36,301 @@ namespace Siemens.Welrator.Hmi.Utah.GraphX
 		public string HmiSubType { get; set; }
 	}
 }
+
+namespace Siemens.Welrator.Hmi.Utah.GraphX
+{
+	using System;
+	using System.ComponentModel;
+
+	// The screen objects; each keeps its properties in the screen item's table.
+	public class Bar : HmiScreenItem
+	{
+	}
+
+	public class Gauge : HmiScreenItem
+	{
+	}
+
+	public class Clock : HmiScreenItem
+	{
+	}
+
+	public class Slider : HmiScreenItem
+	{
+	}
+
+	public class TrendView : HmiScreenItem
+	{
+	}
+
+	public class UserView : HmiScreenItem
+	{
+	}
+
+	public class StatusForce : HmiScreenItem
+	{
+	}
+
+	public class BrowserView : HmiScreenItem
+	{
+	}
+
+	public class RemoteView : HmiScreenItem
+	{
+	}
+
+	public class SymbolLibrary : HmiScreenItem
+	{
+	}
+
+	/// <summary>
+	/// Names the screen item property a proxy property stands for.
+	/// </summary>
+	[AttributeUsage(AttributeTargets.All)]
+	public class MapPropertyAttribute : Attribute
+	{
+		public MapPropertyAttribute()
+		{
+		}
+
+		public MapPropertyAttribute(bool mapped)
+		{
+		}
+
+		public MapPropertyAttribute(string propertyName)
+		{
+		}
+
+		public MapPropertyAttribute(string propertyName, bool mapped)
+		{
+		}
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class MapEventAttribute : Attribute
+	{
+		public MapEventAttribute(string eventName)
+		{
+		}
+	}
+
+	public class TrendViewAxisValueTypeConverter : TypeConverter
+	{
+	}
+
+	public class TrendViewCurvesTypeConverter : TypeConverter
+	{
+	}
+
+	public class TrendViewButtonBarElementsTypeConverter : TypeConverter
+	{
+	}
+
+	public class UIStatusForceSetOfVisibleColTypeConverter : TypeConverter
+	{
+	}
+
+	public enum FlashingType
+	{
+		None,
+		Standard,
+		Blinking,
+		Background,
+		Bell,
+		Bordure,
+		Flash,
+		BackColorAlwaysVisible
+	}
+
+	public enum FlashingRate
+	{
+		Medium
+	}
+
+	public enum FillStyle
+	{
+		Solid,
+		Transparent
+	}
+
+	public enum LineStyle
+	{
+		Solid,
+		Transparent
+	}
+
+	public enum LineEndShapeStyle
+	{
+		Round,
+		Bevelled
+	}
+
+	public enum CornerStyle
+	{
+		Round
+	}
+
+	public enum BarType
+	{
+		Normal
+	}
+
+	public enum BarDirection
+	{
+		Up
+	}
+
+	public enum BarColorType
+	{
+		Entire
+	}
+
+	public enum BarScaleStart
+	{
+		Zero
+	}
+
+	public enum BarScaleLabelHorizontalAlignment
+	{
+		Right
+	}
+
+	public enum BarScalingTyp
+	{
+		Linear
+	}
+
+	public enum ScalePosition
+	{
+		RightDown
+	}
+
+	public enum GaugeBackStyle
+	{
+		Solid,
+		None,
+		Full
+	}
+
+	public enum GaugeBorder3DStyle
+	{
+		Raised,
+		Recessed
+	}
+
+	public enum ClockBackStyle
+	{
+		Solid
+	}
+
+	public enum NeedleFillStyle
+	{
+		Solid
+	}
+
+	public enum SliderBackStyle
+	{
+		Solid
+	}
+
+	public enum SliderBorder3DStyle
+	{
+		Raised,
+		Recessed
+	}
+
+	public enum SliderTickStyle
+	{
+		Normal
+	}
+
+	public enum TrendViewButtonBarStyle
+	{
+		None = 0
+	}
+
+	public enum TrendViewTimeAxisMode
+	{
+		Time = 1
+	}
+
+	public enum TrendViewAxisPosition
+	{
+		Right
+	}
+
+	public enum UserViewAppearance
+	{
+		Appearance3D
+	}
+
+	public enum PasswordViewType
+	{
+		Simple,
+		NoEvents,
+		fwViewTypeComplex
+	}
+
+	public enum StatusForceAppearance
+	{
+		Appearance3D
+	}
+
+	public enum StatusForceType
+	{
+		S7_300,
+		S7_400,
+		S7_1200
+	}
+
+	public enum VNCConnectionType
+	{
+		Lan
+	}
+
+	public enum SymbolLibAppearance
+	{
+		Original
+	}
+
+	public enum SymbolLibBackStyle
+	{
+		Transparent
+	}
+
+	public enum SymbolLibBlinkMode
+	{
+		NoFlashing
+	}
+
+	public enum SymbolLibFip
+	{
+		None
+	}
+
+	public enum SymbolLibRotation
+	{
+		Angle0
+	}
+}
+
+namespace Siemens.Welrator.Hmi.Utah.GraphX.Design
+{
+	using System.ComponentModel.Design;
+
+	public class ScreenItemViewDesigner : ComponentDesigner
+	{
+	}
+
+	public class ControlSquaredDesigner : ComponentDesigner
+	{
+	}
+
+	public class ControlWrapperFitToLargestDesigner : ComponentDesigner
+	{
+	}
+
+	public class GraphicClockDesigner : ComponentDesigner
+	{
+	}
+}
