@@ -269,10 +269,8 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 
 		public RangeAttribute(params object[] values)
 		{
-			Values = values;
 		}
 
-		public object[] Values { get; private set; }
 		public double MinValue { get; set; }
 		public double MaxValue { get; set; }
 	}
