@@ -57,6 +57,7 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 		private DateTime lastModified = DateTime.Now;
 		private HmiObjectHandle parent;
 		private IList generatorAssemblies = new ArrayList();
+		private bool canCopy = true;
 
 		public string Name
 		{
@@ -111,6 +112,12 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 		public Type SubType
 		{
 			get { return GetType(); }
+		}
+
+		public bool CanCopy
+		{
+			get { return canCopy; }
+			set { canCopy = value; }
 		}
 	}
 
@@ -249,5 +256,37 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 		public UIEnumTypeConverter(System.Type type) : base(type)
 		{
 		}
+	}
+}
+
+namespace Siemens.Welrator.Hmi.Utah.Common.Base
+{
+	/// <summary>
+	/// The values a property may take: a list, or MinValue to MaxValue.
+	/// </summary>
+	[AttributeUsage(AttributeTargets.All)]
+	public class RangeAttribute : Attribute
+	{
+		public RangeAttribute(params object[] values)
+		{
+		}
+
+		public object MinValue { get; set; }
+		public object MaxValue { get; set; }
+	}
+
+	/// <summary>
+	/// The object types a handle property may refer to.
+	/// </summary>
+	[AttributeUsage(AttributeTargets.All)]
+	public class ApplicableTypesAttribute : Attribute
+	{
+		public ApplicableTypesAttribute(params string[] types)
+		{
+		}
+	}
+
+	public class HmiTextTypeConverter : TypeConverter
+	{
 	}
 }

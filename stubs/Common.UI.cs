@@ -31,3 +31,10 @@ namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary
 	{
 	}
 }
+
+namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary
+{
+	public class UITextEditor : UITypeEditor
+	{
+	}
+}
