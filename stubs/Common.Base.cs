@@ -57,6 +57,7 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 		private DateTime lastModified = DateTime.Now;
 		private HmiObjectHandle parent;
 		private IList generatorAssemblies = new ArrayList();
+		private bool canCopy = true;
 
 		public string Name
 		{
@@ -111,6 +112,12 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 		public Type SubType
 		{
 			get { return GetType(); }
+		}
+
+		public bool CanCopy
+		{
+			get { return canCopy; }
+			set { canCopy = value; }
 		}
 	}
 
@@ -254,34 +261,18 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 
 namespace Siemens.Welrator.Hmi.Utah.Common.Base
 {
-	using System;
-	using System.ComponentModel;
-
 	/// <summary>
-	/// The values a property may take: a list, or the bounds MinValue and MaxValue.
+	/// The values a property may take: a list, or MinValue to MaxValue.
 	/// </summary>
 	[AttributeUsage(AttributeTargets.All)]
 	public class RangeAttribute : Attribute
 	{
-		public RangeAttribute()
-		{
-		}
-
 		public RangeAttribute(params object[] values)
 		{
 		}
 
-		public double MinValue { get; set; }
-		public double MaxValue { get; set; }
-	}
-
-	[Flags]
-	public enum ValidationStyle
-	{
-		None = 0,
-		TopLevelOnly = 1,
-		GroupSection = 2,
-		TCPMONITOR = 4
+		public object MinValue { get; set; }
+		public object MaxValue { get; set; }
 	}
 
 	/// <summary>
@@ -290,25 +281,44 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
 	public class ApplicableTypesAttribute : Attribute
 	{
-		public ApplicableTypesAttribute(string types)
+		public ApplicableTypesAttribute(params string[] types)
 		{
 		}
 
-		public ApplicableTypesAttribute(string types, string displayProperty, bool allowEmpty)
+		public ApplicableTypesAttribute(string types, string editor, bool allowEmpty)
 		{
 		}
 
-		public ApplicableTypesAttribute(string types, string editor, string category, string filter, bool allowEmpty)
+		public ApplicableTypesAttribute(string types, string editor, string converter, string filter, bool allowEmpty)
 		{
 		}
 
-		public ApplicableTypesAttribute(string types, string editor, string category, string filter, bool allowEmpty, bool allowNew, bool validate)
+		public ApplicableTypesAttribute(string types, string editor, string converter, string filter, bool allowEmpty, bool strict, bool showAll)
 		{
 		}
 
-		public ApplicableTypesAttribute(string types, string editor, string category, string filter, bool allowEmpty, bool allowNew, ValidationStyle validation)
+		public ApplicableTypesAttribute(string types, string editor, string converter, string filter, bool allowEmpty, bool strict, ValidationStyle validation)
 		{
 		}
+	}
+
+	public class HmiTextTypeConverter : TypeConverter
+	{
+	}
+}
+
+namespace Siemens.Welrator.Hmi.Utah.Common.Base
+{
+	using System;
+	using System.ComponentModel;
+
+	[Flags]
+	public enum ValidationStyle
+	{
+		None = 0,
+		TopLevelOnly = 1,
+		GroupSection = 2,
+		TCPMONITOR = 4
 	}
 
 	public enum EventKind
