@@ -9,20 +9,8 @@ namespace Siemens.Welrator.Hmi.Utah.Device
     using Siemens.Welrator.Hmi.Utah.Common.Localize;
     using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace;
     using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary;
-    using Siemens.Welrator.Hmi.Utah.Communication;
-    using Siemens.Welrator.Hmi.Utah.Curve;
-    using Siemens.Welrator.Hmi.Utah.Cycles;
     using Siemens.Welrator.Hmi.Utah.Logging;
-    using Siemens.Welrator.Hmi.Utah.Message.Foundation;
-    using Siemens.Welrator.Hmi.Utah.Recipe;
-    using Siemens.Welrator.Hmi.Utah.Scheduler;
-    using Siemens.Welrator.Hmi.Utah.Scripting;
-    using Siemens.Welrator.Hmi.Utah.Synchronizer.Properties;
     using Siemens.Welrator.Hmi.Utah.Tag;
-    using Siemens.Welrator.Hmi.Utah.Tag.Internal;
-    using Siemens.Welrator.Hmi.Utah.Tag.Meta;
-    using Siemens.Welrator.Hmi.Utah.TagControl;
-    using Siemens.Welrator.Hmi.Utah.Text.Strings;
     using TL = Siemens.Welrator.Hmi.Utah.Tag;
 
 

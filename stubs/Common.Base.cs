@@ -112,6 +112,8 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 		{
 			get { return GetType(); }
 		}
+
+		public bool Internal { get; set; }
 	}
 
 	/// <summary>
@@ -249,5 +251,162 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 		public UIEnumTypeConverter(System.Type type) : base(type)
 		{
 		}
+	}
+}
+
+namespace Siemens.Welrator.Hmi.Utah.Common.Base
+{
+	/// <summary>
+	/// How a reference picked for a property is checked. The proxies combine these flags with both
+	/// + and |, so they are int constants rather than an enum.
+	/// </summary>
+	public static class ValidationStyle
+	{
+		public const int Strict = 0x1;
+		public const int NonStrict = 0x2;
+		public const int NonStrictWithDefaultValue = 0x4;
+		public const int DisplayWarning = 0x8;
+		public const int Error = 0x10;
+		public const int Message = 0x20;
+		public const int ExistingOrNull = 0x40;
+		public const int TopLevelOnly = 0x80;
+		public const int GroupSection = 0x100;
+		public const int TagStandardUI = 0x200;
+		public const int BothCanWritable = 0x400;
+		public const int TCPMONITOR = 0x800;
+		public const int DateTimeFormat = 0x1000;
+		public const int Contains = 0x2000;
+		public new const int Equals = 0x4000;
+		public const int Whitelist = 0x8000;
+		public const int Blacklist = 0x10000;
+		public const int FORMAT = 0x20000;
+		public const int TARGET = 0x40000;
+		public const int DYNAMIC = 0x80000;
+		public const int UCheckConnectionsOnSelfIsForbidden = 0x100000;
+		public const int UCheckConnectionsOnOtherIsForbidden = 0x200000;
+	}
+
+	/// <summary>
+	/// The types of object a reference property may point at, with the editor, converter and
+	/// filter the grid uses to pick one.
+	/// </summary>
+	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
+	public class ApplicableTypesAttribute : Attribute
+	{
+		public ApplicableTypesAttribute(string types)
+		{
+		}
+
+		public ApplicableTypesAttribute(string[] types)
+		{
+		}
+
+		public ApplicableTypesAttribute(string types, string editor, bool allowNull)
+		{
+		}
+
+		public ApplicableTypesAttribute(string types, string editor, string converter, string filter, bool allowNull)
+		{
+		}
+
+		public ApplicableTypesAttribute(string types, string editor, string converter, string filter, bool allowNull, bool strict)
+		{
+		}
+
+		public ApplicableTypesAttribute(string types, string editor, string converter, string filter, bool allowNull, int order)
+		{
+		}
+
+		public ApplicableTypesAttribute(string types, string editor, string converter, string filter, bool allowNull, bool strict, bool showAll)
+		{
+		}
+
+		public ApplicableTypesAttribute(string types, string editor, string converter, string filter, bool allowNull, bool strict, int validationStyle)
+		{
+		}
+
+		public ApplicableTypesAttribute(string types, string editor, string converter, string filter, bool allowNull, bool strict, int validationStyle, int order)
+		{
+		}
+
+		public ApplicableTypesAttribute(string types, string editor, string converter, string filter, bool allowNull, bool strict, int validationStyle, bool showAll)
+		{
+		}
+
+		public ApplicableTypesAttribute(string types, string editor, string converter, string filter, bool allowNull, bool strict, int validationStyle, string[] condition, string format, bool showAll)
+		{
+		}
+
+		public ApplicableTypesAttribute(string[] types, string editor, string converter, string filter, bool allowNull, bool strict, int validationStyle, string[] condition, string format)
+		{
+		}
+	}
+
+	/// <summary>
+	/// The values a property allows: listed, or bounded by MinValue and MaxValue.
+	/// </summary>
+	[AttributeUsage(AttributeTargets.All)]
+	public class RangeAttribute : Attribute
+	{
+		public RangeAttribute()
+		{
+		}
+
+		public RangeAttribute(params object[] values)
+		{
+		}
+
+		public RangeAttribute(string[] values)
+		{
+		}
+
+		public double MinValue { get; set; }
+		public double MaxValue { get; set; }
+	}
+
+	/// <summary>
+	/// The group under which a class's events are offered to scripts.
+	/// </summary>
+	[AttributeUsage(AttributeTargets.All)]
+	public class ScriptEventGroupAttribute : Attribute
+	{
+		public ScriptEventGroupAttribute(string group)
+		{
+		}
+	}
+
+	/// <summary>
+	/// Offers an event to scripts; the argument (a number or a member of one of several enums)
+	/// says how.
+	/// </summary>
+	[AttributeUsage(AttributeTargets.All)]
+	public class ScriptEventAttribute : Attribute
+	{
+		public ScriptEventAttribute()
+		{
+		}
+
+		public ScriptEventAttribute(object kind)
+		{
+		}
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class TextObjectPropertiesAttribute : Attribute
+	{
+		public bool IsFormattedText { get; set; }
+		public bool IsMultiline { get; set; }
+		public bool LanguageDependent { get; set; }
+		public int MaxLength { get; set; }
+		public int TextTypeId { get; set; }
+		public bool WordWrap { get; set; }
+	}
+
+	public class BooleanTypeConverter : BooleanConverter
+	{
+	}
+
+	public class IntegerTypeConverter : Int32Converter
+	{
 	}
 }

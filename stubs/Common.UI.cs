@@ -31,3 +31,29 @@ namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary
 	{
 	}
 }
+
+namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace
+{
+	public class UIFormattedTextEditor : UITypeEditor
+	{
+	}
+
+	public class UISpinEditor : UITypeEditor
+	{
+	}
+
+	public class UIBooleanCheckBoxEditor : UITypeEditor
+	{
+	}
+}
+
+namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary
+{
+	public class UIBooleanEditor : UITypeEditor
+	{
+	}
+
+	public class UIFolderBrowserEditor : UITypeEditor
+	{
+	}
+}
