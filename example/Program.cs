@@ -71,10 +71,21 @@ namespace Example
 			PropertyGrid grid = new PropertyGrid();
 			grid.Dock = DockStyle.Right;
 			grid.Width = 380;
+			// Mono's grid files a property under another one named like its category (Comment,
+			// DataLog, ThresholdBehavior) and hides it there; sorted by name, it shows them all.
+			grid.PropertySort = PropertySort.Alphabetical;
+			// Mono's grid gives the new value as e.OldValue, so the value before the edit is kept
+			// here.
+			object before = null;
+			grid.SelectedGridItemChanged += delegate(object sender, SelectedGridItemChangedEventArgs e)
+			{
+				before = e.NewSelection == null ? null : e.NewSelection.Value;
+			};
 			grid.SelectedObject = proxy;
 			grid.PropertyValueChanged += delegate(object sender, PropertyValueChangedEventArgs e)
 			{
-				status.Text = Host.Check(proxy, e.ChangedItem.PropertyDescriptor, e.OldValue);
+				status.Text = Host.Check(proxy, e.ChangedItem.PropertyDescriptor, before);
+				before = e.ChangedItem.PropertyDescriptor.GetValue(proxy);
 				grid.Refresh();
 			};
 			PC870I12_V0604 skin = new PC870I12_V0604();
