@@ -17,7 +17,8 @@ using Siemens.Welrator.Hmi.Utah.GraphX.Design;
 using System.ComponentModel.Design;
 
 using System.ComponentModel.Design.Serialization;
-using GraphX.GraphXDevices.DeviceBase;
+using UITypeEditorInPlace = Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace;
+using UITypeEditorLibrary = Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary;
 
 
 namespace Siemens.Welrator.Hmi.Utah.Device

@@ -1,5 +1,4 @@
 using Siemens.Welrator.Hmi.Utah.Common.Base;
-using Siemens.Welrator.Hmi.Utah.Common.Persist;
 using System;
 using System.Collections;
 using System.Collections.Generic;

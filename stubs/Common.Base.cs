@@ -112,6 +112,8 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 		{
 			get { return GetType(); }
 		}
+
+		public IHmiPersistObject Properties { get; set; }
 	}
 
 	/// <summary>
@@ -249,5 +251,174 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 		public UIEnumTypeConverter(System.Type type) : base(type)
 		{
 		}
+	}
+}
+
+namespace Siemens.Welrator.Hmi.Utah.Common.Base
+{
+	/// <summary>
+	/// A set of persisted properties kept beside an object.
+	/// </summary>
+	public interface IHmiPersistObject
+	{
+	}
+
+	/// <summary>
+	/// How an object picker checks the object chosen; constants, so that they combine with | and +.
+	/// </summary>
+	public static class ValidationStyle
+	{
+		public const int Strict = 0x1;
+		public const int NonStrict = 0x2;
+		public const int NonStrictWithDefaultValue = 0x4;
+		public const int ExistingOrNull = 0x8;
+		public const int TopLevelOnly = 0x10;
+		public const int GroupSection = 0x20;
+		public const int TagStandardUI = 0x40;
+		public const int BothCanWritable = 0x80;
+		public const int DisplayWarning = 0x100;
+		public const int Message = 0x200;
+		public const int Error = 0x400;
+		public const int Contains = 0x800;
+		public new const int Equals = 0x1000;
+		public const int Whitelist = 0x2000;
+		public const int Blacklist = 0x4000;
+		public const int DateTimeFormat = 0x8000;
+		public const int TCPMONITOR = 0x10000;
+		public const int FORMAT = 0x20000;
+		public const int TARGET = 0x40000;
+		public const int DYNAMIC = 0x80000;
+		public const int UCheckConnectionsOnSelfIsForbidden = 0x100000;
+		public const int UCheckConnectionsOnOtherIsForbidden = 0x200000;
+	}
+
+	/// <summary>
+	/// The types of object a handle property may refer to, and how the picker checks them.
+	/// </summary>
+	[AttributeUsage(AttributeTargets.All)]
+	public class ApplicableTypesAttribute : Attribute
+	{
+		public ApplicableTypesAttribute(string type)
+		{
+		}
+
+		public ApplicableTypesAttribute(string type, string editor, string converter, string filter, bool flag1, bool flag2, int validationStyle)
+		{
+		}
+	}
+
+	/// <summary>
+	/// The values a property may take: a minimum and maximum, or a list of values.
+	/// </summary>
+	[AttributeUsage(AttributeTargets.All)]
+	public class RangeAttribute : Attribute
+	{
+		public RangeAttribute(params object[] values)
+		{
+		}
+
+		public double MinValue { get; set; }
+
+		public double MaxValue { get; set; }
+	}
+
+	public enum ScriptEventHandlingKind
+	{
+		BeforeThe,
+		AfterThe
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class ScriptEventAttribute : Attribute
+	{
+		public ScriptEventAttribute(int id)
+		{
+		}
+
+		public ScriptEventAttribute(ScriptEventHandlingKind kind)
+		{
+		}
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class ScriptEventGroupAttribute : Attribute
+	{
+		public ScriptEventGroupAttribute(string group)
+		{
+		}
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class TextObjectPropertiesAttribute : Attribute
+	{
+		public bool LanguageDependent { get; set; }
+
+		public bool WordWrap { get; set; }
+
+		public bool IsMultiline { get; set; }
+
+		public int TextTypeId { get; set; }
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class MaxTextLengthAttribute : Attribute
+	{
+		public int MaxTextLength { get; set; }
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class HandleAsAttribute : Attribute
+	{
+		public HandleAsAttribute(string typeName)
+		{
+		}
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class NotClonedAttribute : Attribute
+	{
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class AnimationBrowsableAttribute : Attribute
+	{
+		public AnimationBrowsableAttribute(bool browsable)
+		{
+		}
+	}
+
+	/// <summary>
+	/// The properties a screen shows, by name.
+	/// </summary>
+	[AttributeUsage(AttributeTargets.All)]
+	public class VisiblePropertiesAttribute : Attribute
+	{
+		public VisiblePropertiesAttribute(string[] propertyNames)
+		{
+		}
+	}
+
+	public class ColorToRGBConverter : TypeConverter
+	{
+	}
+
+	public class HmiTextTypeConverter : TypeConverter
+	{
+	}
+
+	public class IntegerTypeConverter : TypeConverter
+	{
+	}
+
+	public class HmiDynamicNameTypeConverter : TypeConverter
+	{
+	}
+
+	public class HmiDynamicParentPropertiesTypeConverter : TypeConverter
+	{
+	}
+
+	public class HmiDynamicTriggersTypeConverter : TypeConverter
+	{
 	}
 }

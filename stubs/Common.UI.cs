@@ -31,3 +31,37 @@ namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary
 	{
 	}
 }
+
+namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace
+{
+	public class UIBooleanCheckBoxEditor : UITypeEditor
+	{
+	}
+
+	public class UISpinEditor : UITypeEditor
+	{
+	}
+
+	public class UISpinEditorPrxLimits : UITypeEditor
+	{
+	}
+
+	public class UIHmiSingleLineTextEditor : UITypeEditor
+	{
+	}
+
+	public class UIObjectPickerEditor : UITypeEditor
+	{
+	}
+}
+
+namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary
+{
+	public class UIColorEditor : UITypeEditor
+	{
+	}
+
+	public class UIFolderBrowserEditor : UITypeEditor
+	{
+	}
+}

@@ -36,3 +36,83 @@ namespace Siemens.Welrator.Hmi.Utah.GraphX
 		public string HmiSubType { get; set; }
 	}
 }
+
+namespace Siemens.Welrator.Hmi.Utah.GraphX
+{
+	public delegate void CollectionInHmiScreenChangeEventHandler(object sender, System.EventArgs e);
+
+	public delegate void HmiScreenSizeChangedEventHandler(object sender, System.EventArgs e);
+
+	/// <summary>
+	/// A screen; like its items, it keeps its properties in its table.
+	/// </summary>
+	public class HmiScreen : HmiObject, IPropertyTable
+	{
+		private Hashtable properties = new Hashtable();
+
+		public event CollectionInHmiScreenChangeEventHandler CollectionChanged;
+
+		public event System.EventHandler HmiScreenItemChanged;
+
+		public event HmiScreenSizeChangedEventHandler HmiScreenScreenSizeChanged;
+
+		public object this[string propertyName]
+		{
+			get { return properties[propertyName]; }
+			set { properties[propertyName] = value; }
+		}
+
+		public ArrayList[] ES2RTLayerBlob { get; set; }
+
+		public ArrayList[] LayerBlob { get; set; }
+
+		public string HmiSubType { get; set; }
+	}
+
+	/// <summary>
+	/// A screen of the project; its statics are the screen limits of the device in use.
+	/// </summary>
+	public class ScreenView : HmiScreen
+	{
+		public static int MaxNrOfItemsPerScreen { get; set; }
+
+		public static int MaxNrOfTagsPerScreen { get; set; }
+
+		public static bool SupportActiveXControls { get; set; }
+	}
+
+	public class OverView : HmiScreen
+	{
+	}
+
+	public class Group : HmiScreenItem
+	{
+	}
+
+	public class ActiveXContainer : HmiScreenItem
+	{
+	}
+
+	public class LayerVisibleTypeConverter : System.ComponentModel.TypeConverter
+	{
+	}
+
+	public class GroupVisiblePropertiesConverter : System.ComponentModel.TypeConverter
+	{
+	}
+}
+
+namespace Siemens.Welrator.Hmi.Utah.GraphX.Design
+{
+	public class ScreenViewRootDesigner
+	{
+	}
+
+	public class ScreenItemViewGroupDesigner
+	{
+	}
+
+	public class AxComponentEditor : System.Windows.Forms.Design.WindowsFormsComponentEditor
+	{
+	}
+}
