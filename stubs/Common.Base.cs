@@ -57,6 +57,7 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 		private DateTime lastModified = DateTime.Now;
 		private HmiObjectHandle parent;
 		private IList generatorAssemblies = new ArrayList();
+		private bool canCopy = true;
 
 		public string Name
 		{
@@ -114,6 +115,12 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 		}
 
 		public IHmiPersistObject Properties { get; set; }
+
+		public bool CanCopy
+		{
+			get { return canCopy; }
+			set { canCopy = value; }
+		}
 	}
 
 	/// <summary>
@@ -257,6 +264,42 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 namespace Siemens.Welrator.Hmi.Utah.Common.Base
 {
 	/// <summary>
+	/// The values a property may take: a list, or MinValue to MaxValue.
+	/// </summary>
+	[AttributeUsage(AttributeTargets.All)]
+	public class RangeAttribute : Attribute
+	{
+		public RangeAttribute(params object[] values)
+		{
+		}
+
+		public object MinValue { get; set; }
+		public object MaxValue { get; set; }
+	}
+
+	/// <summary>
+	/// The object types a handle property may refer to.
+	/// </summary>
+	[AttributeUsage(AttributeTargets.All)]
+	public class ApplicableTypesAttribute : Attribute
+	{
+		public ApplicableTypesAttribute(params string[] types)
+		{
+		}
+
+		public ApplicableTypesAttribute(string type, string editor, string converter, string filter, bool flag1, bool flag2, int validationStyle)
+		{
+		}
+	}
+
+	public class HmiTextTypeConverter : TypeConverter
+	{
+	}
+}
+
+namespace Siemens.Welrator.Hmi.Utah.Common.Base
+{
+	/// <summary>
 	/// A set of persisted properties kept beside an object.
 	/// </summary>
 	public interface IHmiPersistObject
@@ -290,36 +333,6 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 		public const int DYNAMIC = 0x80000;
 		public const int UCheckConnectionsOnSelfIsForbidden = 0x100000;
 		public const int UCheckConnectionsOnOtherIsForbidden = 0x200000;
-	}
-
-	/// <summary>
-	/// The types of object a handle property may refer to, and how the picker checks them.
-	/// </summary>
-	[AttributeUsage(AttributeTargets.All)]
-	public class ApplicableTypesAttribute : Attribute
-	{
-		public ApplicableTypesAttribute(string type)
-		{
-		}
-
-		public ApplicableTypesAttribute(string type, string editor, string converter, string filter, bool flag1, bool flag2, int validationStyle)
-		{
-		}
-	}
-
-	/// <summary>
-	/// The values a property may take: a minimum and maximum, or a list of values.
-	/// </summary>
-	[AttributeUsage(AttributeTargets.All)]
-	public class RangeAttribute : Attribute
-	{
-		public RangeAttribute(params object[] values)
-		{
-		}
-
-		public double MinValue { get; set; }
-
-		public double MaxValue { get; set; }
 	}
 
 	public enum ScriptEventHandlingKind
@@ -399,10 +412,6 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 	}
 
 	public class ColorToRGBConverter : TypeConverter
-	{
-	}
-
-	public class HmiTextTypeConverter : TypeConverter
 	{
 	}
 
