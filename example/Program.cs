@@ -72,9 +72,17 @@ namespace Example
 			grid.Dock = DockStyle.Right;
 			grid.Width = 380;
 			grid.SelectedObject = proxy;
+			// Mono's grid hands the new value as the old one, so the value is kept when a row is
+			// selected.
+			object oldValue = null;
+			grid.SelectedGridItemChanged += delegate(object sender, SelectedGridItemChangedEventArgs e)
+			{
+				oldValue = e.NewSelection == null ? null : e.NewSelection.Value;
+			};
 			grid.PropertyValueChanged += delegate(object sender, PropertyValueChangedEventArgs e)
 			{
-				status.Text = Host.Check(proxy, e.ChangedItem.PropertyDescriptor, e.OldValue);
+				status.Text = Host.Check(proxy, e.ChangedItem.PropertyDescriptor, oldValue);
+				oldValue = e.ChangedItem.PropertyDescriptor.GetValue(proxy);
 				grid.Refresh();
 			};
 			PC870I12_V0604 skin = new PC870I12_V0604();
