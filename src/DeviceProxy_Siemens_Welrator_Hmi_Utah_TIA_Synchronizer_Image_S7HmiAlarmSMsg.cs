@@ -6,9 +6,7 @@ using Siemens.Welrator.Hmi.Utah.Common.Base;
 using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace;
 using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary;
 using Siemens.Welrator.Hmi.Utah.Message;
-using Siemens.Welrator.Hmi.Utah.Tag;
 using Siemens.Welrator.Hmi.Utah.Text;
-using Siemens.Welrator.Hmi.Utah.Communication;
 using System.Drawing.Design;
 using Siemens.Welrator.Hmi.Utah.Common.Localize;
 

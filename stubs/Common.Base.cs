@@ -251,3 +251,193 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 		}
 	}
 }
+
+namespace Siemens.Welrator.Hmi.Utah.Common.Base
+{
+	/// <summary>
+	/// How an object picker checks the object chosen; constants, so that they combine with | and +.
+	/// </summary>
+	public static class ValidationStyle
+	{
+		public const int TagStandardUI = 0x1;
+		public const int BothCanWritable = 0x2;
+		public const int Contains = 0x4;
+		public new const int Equals = 0x8;
+		public const int Whitelist = 0x10;
+		public const int Blacklist = 0x20;
+	}
+
+	/// <summary>
+	/// The types of object a reference property may point at, with the editor, converter and
+	/// filter the grid uses to pick one.
+	/// </summary>
+	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
+	public class ApplicableTypesAttribute : Attribute
+	{
+		public ApplicableTypesAttribute(string types)
+		{
+		}
+
+		public ApplicableTypesAttribute(string types, string editor, bool allowNull)
+		{
+		}
+
+		public ApplicableTypesAttribute(string types, string editor, string converter, string filter, bool allowNull)
+		{
+		}
+
+		public ApplicableTypesAttribute(string types, string editor, string converter, string filter, bool allowNull, bool strict, bool showAll)
+		{
+		}
+
+		public ApplicableTypesAttribute(string types, string editor, string converter, string filter, bool allowNull, bool strict, int validationStyle)
+		{
+		}
+
+		public ApplicableTypesAttribute(string types, string editor, string converter, string filter, bool allowNull, bool strict, int validationStyle, bool showAll)
+		{
+		}
+
+		public ApplicableTypesAttribute(string types, string editor, string converter, string filter, bool allowNull, bool strict, int validationStyle, string[] condition, string format, bool showAll)
+		{
+		}
+	}
+
+	/// <summary>
+	/// The values a property allows: listed, or bounded by MinValue and MaxValue.
+	/// </summary>
+	[AttributeUsage(AttributeTargets.All)]
+	public class RangeAttribute : Attribute
+	{
+		public RangeAttribute(params object[] values)
+		{
+		}
+
+		public double MinValue { get; set; }
+		public double MaxValue { get; set; }
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class ScriptEventGroupAttribute : Attribute
+	{
+		public ScriptEventGroupAttribute(string group)
+		{
+		}
+	}
+
+	public enum EventOccurrence
+	{
+		OnSFC,
+		OnSelectField,
+		OnExitField
+	}
+
+	/// <summary>
+	/// Offers an event to scripts; the argument is a number or an EventOccurrence.
+	/// </summary>
+	[AttributeUsage(AttributeTargets.All)]
+	public class ScriptEventAttribute : Attribute
+	{
+		public ScriptEventAttribute(object kind)
+		{
+		}
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class TextObjectPropertiesAttribute : Attribute
+	{
+		public bool IsFormattedText { get; set; }
+		public bool IsMultiline { get; set; }
+		public int MaxLength { get; set; }
+		public int TextTypeId { get; set; }
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class MaxTextLengthAttribute : Attribute
+	{
+		public int MaxTextLength { get; set; }
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class HandleAsAttribute : Attribute
+	{
+		public HandleAsAttribute(string typeName)
+		{
+		}
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class NotClonedAttribute : Attribute
+	{
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class AnimationBrowsableAttribute : Attribute
+	{
+		public AnimationBrowsableAttribute(bool browsable)
+		{
+		}
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class AnimationBackColorAttribute : Attribute
+	{
+		public AnimationBackColorAttribute(bool animated)
+		{
+		}
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class AnimationForeColorAttribute : Attribute
+	{
+		public AnimationForeColorAttribute(bool animated)
+		{
+		}
+	}
+
+	/// <summary>
+	/// The kinds of field a message text may hold.
+	/// </summary>
+	public enum FieldTypes
+	{
+		Tag,
+		Output
+	}
+
+	/// <summary>
+	/// The formats a message text field may show.
+	/// </summary>
+	public enum Formats
+	{
+		Decimal,
+		All
+	}
+
+	public class BooleanTypeConverter : BooleanConverter
+	{
+	}
+
+	public class IntegerTypeConverter : Int32Converter
+	{
+	}
+
+	public class UintTypeConverter : UInt32Converter
+	{
+	}
+
+	public class HmiTextTypeConverter : TypeConverter
+	{
+	}
+
+	public class AdvancedTagTypeConverter : TypeConverter
+	{
+	}
+
+	public class TagValueTypeConverter : TypeConverter
+	{
+	}
+
+	public class MessageGroupTypeConverter : TypeConverter
+	{
+	}
+}

@@ -31,3 +31,45 @@ namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary
 	{
 	}
 }
+
+namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace
+{
+	public class UIBooleanCheckBoxEditor : UITypeEditor
+	{
+	}
+
+	public class UIBoolRadioButtonEditor : UITypeEditor
+	{
+	}
+
+	public class UICheckedListEditor : UITypeEditor
+	{
+	}
+
+	public class UIFacePlateGridCheckList : UITypeEditor
+	{
+	}
+
+	public class UIObjectPickerEditor : UITypeEditor
+	{
+	}
+
+	public class UISpinEditor : UITypeEditor
+	{
+	}
+}
+
+namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary
+{
+	public class FontEditor : UITypeEditor
+	{
+	}
+
+	public class UIColorEditor : UITypeEditor
+	{
+	}
+
+	public class UIBooleanEditor : UITypeEditor
+	{
+	}
+}

@@ -36,3 +36,45 @@ namespace Siemens.Welrator.Hmi.Utah.GraphX
 		public string HmiSubType { get; set; }
 	}
 }
+
+namespace Siemens.Welrator.Hmi.Utah.GraphX
+{
+	/// <summary>
+	/// Names the screen item property a proxy property stands for.
+	/// </summary>
+	[System.AttributeUsage(System.AttributeTargets.All)]
+	public class MapPropertyAttribute : System.Attribute
+	{
+		public MapPropertyAttribute(string propertyName)
+		{
+		}
+	}
+
+	public enum FlashingType
+	{
+		None,
+		Standard,
+		Blinking,
+		Background,
+		Bell,
+		Bordure,
+		Flash,
+		BackColorAlwaysVisible,
+		BorderFrame,
+		Color1Color2,
+		MsgFlash
+	}
+
+	/// <summary>
+	/// Where a message view or window takes its messages from.
+	/// </summary>
+	public enum MsgSourceType
+	{
+		fwMessageQueueMessages,
+		fwMessageHistoryMessages,
+		fwLoggingArchive,
+		Cycle,
+		Queue,
+		Both
+	}
+}
