@@ -207,7 +207,7 @@ namespace Siemens.Welrator.Hmi.Utah.Message
 	{
 	}
 
-	public class ShortTypeConverter : TypeConverter
+	public class ShortTypeConverter : Int32Converter
 	{
 	}
 
@@ -229,7 +229,7 @@ namespace Siemens.Welrator.Hmi.Utah.Message
 	{
 	}
 
-	public class SortTimeAscendingTypeConverter : TypeConverter
+	public class SortTimeAscendingTypeConverter : BooleanConverter
 	{
 	}
 
