@@ -57,6 +57,7 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 		private DateTime lastModified = DateTime.Now;
 		private HmiObjectHandle parent;
 		private IList generatorAssemblies = new ArrayList();
+		private bool canCopy = true;
 
 		public string Name
 		{
@@ -111,6 +112,14 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 		public Type SubType
 		{
 			get { return GetType(); }
+		}
+
+		public IHmiPersistObject Properties { get; set; }
+
+		public bool CanCopy
+		{
+			get { return canCopy; }
+			set { canCopy = value; }
 		}
 	}
 
@@ -255,56 +264,7 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 namespace Siemens.Welrator.Hmi.Utah.Common.Base
 {
 	/// <summary>
-	/// How an object picker checks the object chosen; constants, so that they combine with | and +.
-	/// </summary>
-	public static class ValidationStyle
-	{
-		public const int TagStandardUI = 0x1;
-		public const int BothCanWritable = 0x2;
-		public const int Contains = 0x4;
-		public new const int Equals = 0x8;
-		public const int Whitelist = 0x10;
-		public const int Blacklist = 0x20;
-	}
-
-	/// <summary>
-	/// The types of object a reference property may point at, with the editor, converter and
-	/// filter the grid uses to pick one.
-	/// </summary>
-	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
-	public class ApplicableTypesAttribute : Attribute
-	{
-		public ApplicableTypesAttribute(string types)
-		{
-		}
-
-		public ApplicableTypesAttribute(string types, string editor, bool allowNull)
-		{
-		}
-
-		public ApplicableTypesAttribute(string types, string editor, string converter, string filter, bool allowNull)
-		{
-		}
-
-		public ApplicableTypesAttribute(string types, string editor, string converter, string filter, bool allowNull, bool strict, bool showAll)
-		{
-		}
-
-		public ApplicableTypesAttribute(string types, string editor, string converter, string filter, bool allowNull, bool strict, int validationStyle)
-		{
-		}
-
-		public ApplicableTypesAttribute(string types, string editor, string converter, string filter, bool allowNull, bool strict, int validationStyle, bool showAll)
-		{
-		}
-
-		public ApplicableTypesAttribute(string types, string editor, string converter, string filter, bool allowNull, bool strict, int validationStyle, string[] condition, string format, bool showAll)
-		{
-		}
-	}
-
-	/// <summary>
-	/// The values a property allows: listed, or bounded by MinValue and MaxValue.
+	/// The values a property may take: a list, or MinValue to MaxValue.
 	/// </summary>
 	[AttributeUsage(AttributeTargets.All)]
 	public class RangeAttribute : Attribute
@@ -313,8 +273,108 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 		{
 		}
 
-		public double MinValue { get; set; }
-		public double MaxValue { get; set; }
+		public object MinValue { get; set; }
+		public object MaxValue { get; set; }
+	}
+
+	/// <summary>
+	/// The object types a handle property may refer to.
+	/// </summary>
+	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
+	public class ApplicableTypesAttribute : Attribute
+	{
+		public ApplicableTypesAttribute(params string[] types)
+		{
+		}
+
+		public ApplicableTypesAttribute(string type, string editor, bool allowNull)
+		{
+		}
+
+		public ApplicableTypesAttribute(string type, string editor, string converter, string filter, bool allowNull)
+		{
+		}
+
+		public ApplicableTypesAttribute(string type, string editor, string converter, string filter, bool flag1, bool flag2, bool showAll)
+		{
+		}
+
+		public ApplicableTypesAttribute(string type, string editor, string converter, string filter, bool flag1, bool flag2, int validationStyle, bool showAll)
+		{
+		}
+
+		public ApplicableTypesAttribute(string type, string editor, string converter, string filter, bool flag1, bool flag2, int validationStyle, string[] condition, string format, bool showAll)
+		{
+		}
+
+		public ApplicableTypesAttribute(string type, string editor, string converter, string filter, bool flag1, bool flag2, int validationStyle)
+		{
+		}
+	}
+
+	public class HmiTextTypeConverter : TypeConverter
+	{
+	}
+}
+
+namespace Siemens.Welrator.Hmi.Utah.Common.Base
+{
+	/// <summary>
+	/// A set of persisted properties kept beside an object.
+	/// </summary>
+	public interface IHmiPersistObject
+	{
+	}
+
+	/// <summary>
+	/// How an object picker checks the object chosen; constants, so that they combine with | and +.
+	/// </summary>
+	public static class ValidationStyle
+	{
+		public const int Strict = 0x1;
+		public const int NonStrict = 0x2;
+		public const int NonStrictWithDefaultValue = 0x4;
+		public const int ExistingOrNull = 0x8;
+		public const int TopLevelOnly = 0x10;
+		public const int GroupSection = 0x20;
+		public const int TagStandardUI = 0x40;
+		public const int BothCanWritable = 0x80;
+		public const int DisplayWarning = 0x100;
+		public const int Message = 0x200;
+		public const int Error = 0x400;
+		public const int Contains = 0x800;
+		public new const int Equals = 0x1000;
+		public const int Whitelist = 0x2000;
+		public const int Blacklist = 0x4000;
+		public const int DateTimeFormat = 0x8000;
+		public const int TCPMONITOR = 0x10000;
+		public const int FORMAT = 0x20000;
+		public const int TARGET = 0x40000;
+		public const int DYNAMIC = 0x80000;
+		public const int UCheckConnectionsOnSelfIsForbidden = 0x100000;
+		public const int UCheckConnectionsOnOtherIsForbidden = 0x200000;
+	}
+
+	public enum ScriptEventHandlingKind
+	{
+		BeforeThe,
+		AfterThe
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class ScriptEventAttribute : Attribute
+	{
+		public ScriptEventAttribute(int id)
+		{
+		}
+
+		public ScriptEventAttribute(ScriptEventHandlingKind kind)
+		{
+		}
+
+		public ScriptEventAttribute(EventOccurrence occurrence)
+		{
+		}
 	}
 
 	[AttributeUsage(AttributeTargets.All)]
@@ -325,31 +385,20 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 		}
 	}
 
-	public enum EventOccurrence
-	{
-		OnSFC,
-		OnSelectField,
-		OnExitField
-	}
-
-	/// <summary>
-	/// Offers an event to scripts; the argument is a number or an EventOccurrence.
-	/// </summary>
-	[AttributeUsage(AttributeTargets.All)]
-	public class ScriptEventAttribute : Attribute
-	{
-		public ScriptEventAttribute(object kind)
-		{
-		}
-	}
-
 	[AttributeUsage(AttributeTargets.All)]
 	public class TextObjectPropertiesAttribute : Attribute
 	{
-		public bool IsFormattedText { get; set; }
+		public bool LanguageDependent { get; set; }
+
+		public bool WordWrap { get; set; }
+
 		public bool IsMultiline { get; set; }
-		public int MaxLength { get; set; }
+
 		public int TextTypeId { get; set; }
+
+		public bool IsFormattedText { get; set; }
+
+		public int MaxLength { get; set; }
 	}
 
 	[AttributeUsage(AttributeTargets.All)]
@@ -377,6 +426,47 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 		public AnimationBrowsableAttribute(bool browsable)
 		{
 		}
+	}
+
+	/// <summary>
+	/// The properties a screen shows, by name.
+	/// </summary>
+	[AttributeUsage(AttributeTargets.All)]
+	public class VisiblePropertiesAttribute : Attribute
+	{
+		public VisiblePropertiesAttribute(string[] propertyNames)
+		{
+		}
+	}
+
+	public class ColorToRGBConverter : TypeConverter
+	{
+	}
+
+	public class IntegerTypeConverter : TypeConverter
+	{
+	}
+
+	public class HmiDynamicNameTypeConverter : TypeConverter
+	{
+	}
+
+	public class HmiDynamicParentPropertiesTypeConverter : TypeConverter
+	{
+	}
+
+	public class HmiDynamicTriggersTypeConverter : TypeConverter
+	{
+	}
+}
+
+namespace Siemens.Welrator.Hmi.Utah.Common.Base
+{
+	public enum EventOccurrence
+	{
+		OnSFC,
+		OnSelectField,
+		OnExitField
 	}
 
 	[AttributeUsage(AttributeTargets.All)]
@@ -417,15 +507,7 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 	{
 	}
 
-	public class IntegerTypeConverter : Int32Converter
-	{
-	}
-
 	public class UintTypeConverter : UInt32Converter
-	{
-	}
-
-	public class HmiTextTypeConverter : TypeConverter
 	{
 	}
 

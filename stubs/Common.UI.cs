@@ -32,12 +32,49 @@ namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary
 	}
 }
 
+namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary
+{
+	public class UITextEditor : UITypeEditor
+	{
+	}
+}
+
 namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace
 {
 	public class UIBooleanCheckBoxEditor : UITypeEditor
 	{
 	}
 
+	public class UISpinEditor : UITypeEditor
+	{
+	}
+
+	public class UISpinEditorPrxLimits : UITypeEditor
+	{
+	}
+
+	public class UIHmiSingleLineTextEditor : UITypeEditor
+	{
+	}
+
+	public class UIObjectPickerEditor : UITypeEditor
+	{
+	}
+}
+
+namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary
+{
+	public class UIColorEditor : UITypeEditor
+	{
+	}
+
+	public class UIFolderBrowserEditor : UITypeEditor
+	{
+	}
+}
+
+namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace
+{
 	public class UIBoolRadioButtonEditor : UITypeEditor
 	{
 	}
@@ -49,23 +86,11 @@ namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace
 	public class UIFacePlateGridCheckList : UITypeEditor
 	{
 	}
-
-	public class UIObjectPickerEditor : UITypeEditor
-	{
-	}
-
-	public class UISpinEditor : UITypeEditor
-	{
-	}
 }
 
 namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary
 {
 	public class FontEditor : UITypeEditor
-	{
-	}
-
-	public class UIColorEditor : UITypeEditor
 	{
 	}
 
