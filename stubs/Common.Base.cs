@@ -280,10 +280,30 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 	/// <summary>
 	/// The object types a handle property may refer to.
 	/// </summary>
-	[AttributeUsage(AttributeTargets.All)]
+	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
 	public class ApplicableTypesAttribute : Attribute
 	{
 		public ApplicableTypesAttribute(params string[] types)
+		{
+		}
+
+		public ApplicableTypesAttribute(string type, string editor, bool allowNull)
+		{
+		}
+
+		public ApplicableTypesAttribute(string type, string editor, string converter, string filter, bool allowNull)
+		{
+		}
+
+		public ApplicableTypesAttribute(string type, string editor, string converter, string filter, bool flag1, bool flag2, bool showAll)
+		{
+		}
+
+		public ApplicableTypesAttribute(string type, string editor, string converter, string filter, bool flag1, bool flag2, int validationStyle, bool showAll)
+		{
+		}
+
+		public ApplicableTypesAttribute(string type, string editor, string converter, string filter, bool flag1, bool flag2, int validationStyle, string[] condition, string format, bool showAll)
 		{
 		}
 
@@ -351,6 +371,10 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 		public ScriptEventAttribute(ScriptEventHandlingKind kind)
 		{
 		}
+
+		public ScriptEventAttribute(EventOccurrence occurrence)
+		{
+		}
 	}
 
 	[AttributeUsage(AttributeTargets.All)]
@@ -371,6 +395,10 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 		public bool IsMultiline { get; set; }
 
 		public int TextTypeId { get; set; }
+
+		public bool IsFormattedText { get; set; }
+
+		public int MaxLength { get; set; }
 	}
 
 	[AttributeUsage(AttributeTargets.All)]
@@ -428,6 +456,70 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 	}
 
 	public class HmiDynamicTriggersTypeConverter : TypeConverter
+	{
+	}
+}
+
+namespace Siemens.Welrator.Hmi.Utah.Common.Base
+{
+	public enum EventOccurrence
+	{
+		OnSFC,
+		OnSelectField,
+		OnExitField
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class AnimationBackColorAttribute : Attribute
+	{
+		public AnimationBackColorAttribute(bool animated)
+		{
+		}
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class AnimationForeColorAttribute : Attribute
+	{
+		public AnimationForeColorAttribute(bool animated)
+		{
+		}
+	}
+
+	/// <summary>
+	/// The kinds of field a message text may hold.
+	/// </summary>
+	public enum FieldTypes
+	{
+		Tag,
+		Output
+	}
+
+	/// <summary>
+	/// The formats a message text field may show.
+	/// </summary>
+	public enum Formats
+	{
+		Decimal,
+		All
+	}
+
+	public class BooleanTypeConverter : BooleanConverter
+	{
+	}
+
+	public class UintTypeConverter : UInt32Converter
+	{
+	}
+
+	public class AdvancedTagTypeConverter : TypeConverter
+	{
+	}
+
+	public class TagValueTypeConverter : TypeConverter
+	{
+	}
+
+	public class MessageGroupTypeConverter : TypeConverter
 	{
 	}
 }

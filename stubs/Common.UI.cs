@@ -72,3 +72,29 @@ namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary
 	{
 	}
 }
+
+namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace
+{
+	public class UIBoolRadioButtonEditor : UITypeEditor
+	{
+	}
+
+	public class UICheckedListEditor : UITypeEditor
+	{
+	}
+
+	public class UIFacePlateGridCheckList : UITypeEditor
+	{
+	}
+}
+
+namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary
+{
+	public class FontEditor : UITypeEditor
+	{
+	}
+
+	public class UIBooleanEditor : UITypeEditor
+	{
+	}
+}
