@@ -10,6 +10,8 @@ namespace Siemens.Welrator.Hmi.Utah.Device
     using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace;
     using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary;
     using Siemens.Welrator.Hmi.Utah.Logging;
+    using Siemens.Welrator.Hmi.Utah.Recipe;
+    using Siemens.Welrator.Hmi.Utah.Scripting;
     using Siemens.Welrator.Hmi.Utah.Tag;
     using TL = Siemens.Welrator.Hmi.Utah.Tag;
 

@@ -32,9 +32,16 @@ namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary
 	}
 }
 
+namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary
+{
+	public class UITextEditor : UITypeEditor
+	{
+	}
+}
+
 namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace
 {
-	public class UIFormattedTextEditor : UITypeEditor
+	public class UIBooleanCheckBoxEditor : UITypeEditor
 	{
 	}
 
@@ -42,18 +49,59 @@ namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace
 	{
 	}
 
-	public class UIBooleanCheckBoxEditor : UITypeEditor
+	public class UISpinEditorPrxLimits : UITypeEditor
+	{
+	}
+
+	public class UIHmiSingleLineTextEditor : UITypeEditor
+	{
+	}
+
+	public class UIObjectPickerEditor : UITypeEditor
 	{
 	}
 }
 
 namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary
 {
-	public class UIBooleanEditor : UITypeEditor
+	public class UIColorEditor : UITypeEditor
 	{
 	}
 
 	public class UIFolderBrowserEditor : UITypeEditor
+	{
+	}
+}
+
+namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace
+{
+	public class UIBoolRadioButtonEditor : UITypeEditor
+	{
+	}
+
+	public class UICheckedListEditor : UITypeEditor
+	{
+	}
+
+	public class UIFacePlateGridCheckList : UITypeEditor
+	{
+	}
+}
+
+namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary
+{
+	public class FontEditor : UITypeEditor
+	{
+	}
+
+	public class UIBooleanEditor : UITypeEditor
+	{
+	}
+}
+
+namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace
+{
+	public class UIFormattedTextEditor : UITypeEditor
 	{
 	}
 }

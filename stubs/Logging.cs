@@ -5,17 +5,6 @@ using Siemens.Welrator.Hmi.Utah.Common.Base;
 
 namespace Siemens.Welrator.Hmi.Utah.Logging
 {
-	/// <summary>
-	/// Where a log is kept.
-	/// </summary>
-	public enum StorageMedia
-	{
-		Flash,
-		CF,
-		WELRATOR_MEMORY_CARD,
-		File
-	}
-
 	public enum DataSourceMode
 	{
 		UseCSVFileNames
