@@ -5,6 +5,17 @@ using Siemens.Welrator.Hmi.Utah.Common.Base;
 
 namespace Siemens.Welrator.Hmi.Utah.Logging
 {
+	/// <summary>
+	/// Where logs and recipes are kept.
+	/// </summary>
+	public enum StorageMedia
+	{
+		Flash,
+		CF,
+		WELRATOR_MEMORY_CARD,
+		File
+	}
+
 	public enum DataSourceMode
 	{
 		UseCSVFileNames

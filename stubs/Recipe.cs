@@ -3,20 +3,6 @@
 using System.Collections;
 using Siemens.Welrator.Hmi.Utah.Common.Base;
 
-namespace Siemens.Welrator.Hmi.Utah.Logging
-{
-	/// <summary>
-	/// Where logs and recipes are kept.
-	/// </summary>
-	public enum StorageMedia
-	{
-		Flash,
-		CF,
-		WELRATOR_MEMORY_CARD,
-		File
-	}
-}
-
 namespace Siemens.Welrator.Hmi.Utah.Recipe
 {
 	public class HmiRecipe : HmiObject
