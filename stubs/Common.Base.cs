@@ -114,6 +114,10 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 			get { return GetType(); }
 		}
 
+		public bool Internal { get; set; }
+
+		public IHmiPersistObject Properties { get; set; }
+
 		public bool CanCopy
 		{
 			get { return canCopy; }
@@ -271,6 +275,10 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 		{
 		}
 
+		public RangeAttribute(string[] values)
+		{
+		}
+
 		public object MinValue { get; set; }
 		public object MaxValue { get; set; }
 	}
@@ -285,19 +293,43 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 		{
 		}
 
-		public ApplicableTypesAttribute(string types, string editor, bool allowEmpty)
+		public ApplicableTypesAttribute(string type, string editor, bool allowNull)
 		{
 		}
 
-		public ApplicableTypesAttribute(string types, string editor, string converter, string filter, bool allowEmpty)
+		public ApplicableTypesAttribute(string type, string editor, string converter, string filter, bool allowNull)
 		{
 		}
 
-		public ApplicableTypesAttribute(string types, string editor, string converter, string filter, bool allowEmpty, bool strict, bool showAll)
+		public ApplicableTypesAttribute(string type, string editor, string converter, string filter, bool flag1, bool flag2, bool showAll)
 		{
 		}
 
-		public ApplicableTypesAttribute(string types, string editor, string converter, string filter, bool allowEmpty, bool strict, ValidationStyle validation)
+		public ApplicableTypesAttribute(string type, string editor, string converter, string filter, bool flag1, bool flag2, int validationStyle, bool showAll)
+		{
+		}
+
+		public ApplicableTypesAttribute(string type, string editor, string converter, string filter, bool flag1, bool flag2, int validationStyle, string[] condition, string format, bool showAll)
+		{
+		}
+
+		public ApplicableTypesAttribute(string type, string editor, string converter, string filter, bool flag1, bool flag2, int validationStyle)
+		{
+		}
+
+		public ApplicableTypesAttribute(string type, string editor, string converter, string filter, bool flag1, bool flag2)
+		{
+		}
+
+		public ApplicableTypesAttribute(string type, string editor, string converter, string filter, bool flag1, int order)
+		{
+		}
+
+		public ApplicableTypesAttribute(string type, string editor, string converter, string filter, bool flag1, bool flag2, int validationStyle, int order)
+		{
+		}
+
+		public ApplicableTypesAttribute(string[] types, string editor, string converter, string filter, bool flag1, bool flag2, int validationStyle, string[] condition, string format)
 		{
 		}
 	}
@@ -309,17 +341,226 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 
 namespace Siemens.Welrator.Hmi.Utah.Common.Base
 {
+	/// <summary>
+	/// A set of persisted properties kept beside an object.
+	/// </summary>
+	public interface IHmiPersistObject
+	{
+	}
+
+	/// <summary>
+	/// How an object picker checks the object chosen; constants, so that they combine with | and +.
+	/// </summary>
+	public static class ValidationStyle
+	{
+		public const int Strict = 0x1;
+		public const int NonStrict = 0x2;
+		public const int NonStrictWithDefaultValue = 0x4;
+		public const int ExistingOrNull = 0x8;
+		public const int TopLevelOnly = 0x10;
+		public const int GroupSection = 0x20;
+		public const int TagStandardUI = 0x40;
+		public const int BothCanWritable = 0x80;
+		public const int DisplayWarning = 0x100;
+		public const int Message = 0x200;
+		public const int Error = 0x400;
+		public const int Contains = 0x800;
+		public new const int Equals = 0x1000;
+		public const int Whitelist = 0x2000;
+		public const int Blacklist = 0x4000;
+		public const int DateTimeFormat = 0x8000;
+		public const int TCPMONITOR = 0x10000;
+		public const int FORMAT = 0x20000;
+		public const int TARGET = 0x40000;
+		public const int DYNAMIC = 0x80000;
+		public const int UCheckConnectionsOnSelfIsForbidden = 0x100000;
+		public const int UCheckConnectionsOnOtherIsForbidden = 0x200000;
+	}
+
+	public enum ScriptEventHandlingKind
+	{
+		BeforeThe,
+		AfterThe
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class ScriptEventAttribute : Attribute
+	{
+		public ScriptEventAttribute()
+		{
+		}
+
+		public ScriptEventAttribute(int id)
+		{
+		}
+
+		/// <summary>
+		/// A member of any other enum that says how the event is offered.
+		/// </summary>
+		public ScriptEventAttribute(object kind)
+		{
+		}
+
+		public ScriptEventAttribute(ScriptEventHandlingKind kind)
+		{
+		}
+
+		public ScriptEventAttribute(EventOccurrence occurrence)
+		{
+		}
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class ScriptEventGroupAttribute : Attribute
+	{
+		public ScriptEventGroupAttribute(string group)
+		{
+		}
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class TextObjectPropertiesAttribute : Attribute
+	{
+		public bool LanguageDependent { get; set; }
+
+		public bool WordWrap { get; set; }
+
+		public bool IsMultiline { get; set; }
+
+		public int TextTypeId { get; set; }
+
+		public bool IsFormattedText { get; set; }
+
+		public int MaxLength { get; set; }
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class MaxTextLengthAttribute : Attribute
+	{
+		public int MaxTextLength { get; set; }
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class HandleAsAttribute : Attribute
+	{
+		public HandleAsAttribute(string typeName)
+		{
+		}
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class NotClonedAttribute : Attribute
+	{
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class AnimationBrowsableAttribute : Attribute
+	{
+		public AnimationBrowsableAttribute(bool browsable)
+		{
+		}
+	}
+
+	/// <summary>
+	/// The properties a screen shows, by name.
+	/// </summary>
+	[AttributeUsage(AttributeTargets.All)]
+	public class VisiblePropertiesAttribute : Attribute
+	{
+		public VisiblePropertiesAttribute(string[] propertyNames)
+		{
+		}
+	}
+
+	public class ColorToRGBConverter : TypeConverter
+	{
+	}
+
+	public class IntegerTypeConverter : Int32Converter
+	{
+	}
+
+	public class HmiDynamicNameTypeConverter : TypeConverter
+	{
+	}
+
+	public class HmiDynamicParentPropertiesTypeConverter : TypeConverter
+	{
+	}
+
+	public class HmiDynamicTriggersTypeConverter : TypeConverter
+	{
+	}
+}
+
+namespace Siemens.Welrator.Hmi.Utah.Common.Base
+{
+	public enum EventOccurrence
+	{
+		OnSFC,
+		OnSelectField,
+		OnExitField
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class AnimationBackColorAttribute : Attribute
+	{
+		public AnimationBackColorAttribute(bool animated)
+		{
+		}
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class AnimationForeColorAttribute : Attribute
+	{
+		public AnimationForeColorAttribute(bool animated)
+		{
+		}
+	}
+
+	/// <summary>
+	/// The kinds of field a message text may hold.
+	/// </summary>
+	public enum FieldTypes
+	{
+		Tag,
+		Output
+	}
+
+	/// <summary>
+	/// The formats a message text field may show.
+	/// </summary>
+	public enum Formats
+	{
+		Decimal,
+		All
+	}
+
+	public class BooleanTypeConverter : BooleanConverter
+	{
+	}
+
+	public class UintTypeConverter : UInt32Converter
+	{
+	}
+
+	public class AdvancedTagTypeConverter : TypeConverter
+	{
+	}
+
+	public class TagValueTypeConverter : TypeConverter
+	{
+	}
+
+	public class MessageGroupTypeConverter : TypeConverter
+	{
+	}
+}
+
+namespace Siemens.Welrator.Hmi.Utah.Common.Base
+{
 	using System;
 	using System.ComponentModel;
-
-	[Flags]
-	public enum ValidationStyle
-	{
-		None = 0,
-		TopLevelOnly = 1,
-		GroupSection = 2,
-		TCPMONITOR = 4
-	}
 
 	public enum EventKind
 	{
@@ -340,85 +581,8 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 	}
 
 	[AttributeUsage(AttributeTargets.All)]
-	public class ScriptEventAttribute : Attribute
-	{
-		public ScriptEventAttribute()
-		{
-		}
-
-		public ScriptEventAttribute(int kind)
-		{
-		}
-
-		public ScriptEventAttribute(EventKind kind)
-		{
-		}
-
-		public ScriptEventAttribute(EventType type)
-		{
-		}
-
-		public ScriptEventAttribute(EventPlayMode mode)
-		{
-		}
-	}
-
-	[AttributeUsage(AttributeTargets.All)]
-	public class ScriptEventGroupAttribute : Attribute
-	{
-		public ScriptEventGroupAttribute(string group)
-		{
-		}
-	}
-
-	[AttributeUsage(AttributeTargets.All)]
-	public class HandleAsAttribute : Attribute
-	{
-		public HandleAsAttribute(string typeName)
-		{
-		}
-	}
-
-	[AttributeUsage(AttributeTargets.All)]
-	public class MaxTextLengthAttribute : Attribute
-	{
-		public int MaxTextLength { get; set; }
-	}
-
-	[AttributeUsage(AttributeTargets.All)]
-	public class TextObjectPropertiesAttribute : Attribute
-	{
-		public bool LanguageDependent { get; set; }
-		public bool WordWrap { get; set; }
-	}
-
-	[AttributeUsage(AttributeTargets.All)]
 	public class NoLanguagePropertyAttribute : Attribute
 	{
-	}
-
-	[AttributeUsage(AttributeTargets.All)]
-	public class AnimationBrowsableAttribute : Attribute
-	{
-		public AnimationBrowsableAttribute(bool browsable)
-		{
-		}
-	}
-
-	[AttributeUsage(AttributeTargets.All)]
-	public class AnimationForeColorAttribute : Attribute
-	{
-		public AnimationForeColorAttribute(bool isForeColor)
-		{
-		}
-	}
-
-	[AttributeUsage(AttributeTargets.All)]
-	public class AnimationBackColorAttribute : Attribute
-	{
-		public AnimationBackColorAttribute(bool isBackColor)
-		{
-		}
 	}
 
 	/// <summary>
@@ -474,19 +638,7 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 	{
 	}
 
-	public class ColorToRGBConverter : TypeConverter
-	{
-	}
-
-	public class IntegerTypeConverter : TypeConverter
-	{
-	}
-
 	public class DecimalTypeConverter : TypeConverter
-	{
-	}
-
-	public class BooleanTypeConverter : TypeConverter
 	{
 	}
 

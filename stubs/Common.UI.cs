@@ -45,10 +45,6 @@ namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace
 	{
 	}
 
-	public class UIBooleanEditor : UITypeEditor
-	{
-	}
-
 	public class UISpinEditor : UITypeEditor
 	{
 	}
@@ -57,15 +53,11 @@ namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace
 	{
 	}
 
-	public class UIValueEditor : UITypeEditor
+	public class UIHmiSingleLineTextEditor : UITypeEditor
 	{
 	}
 
 	public class UIObjectPickerEditor : UITypeEditor
-	{
-	}
-
-	public class UIButtonListEditor : UITypeEditor
 	{
 	}
 }
@@ -76,10 +68,57 @@ namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary
 	{
 	}
 
+	public class UIFolderBrowserEditor : UITypeEditor
+	{
+	}
+}
+
+namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace
+{
+	public class UIBoolRadioButtonEditor : UITypeEditor
+	{
+	}
+
+	public class UICheckedListEditor : UITypeEditor
+	{
+	}
+
+	public class UIFacePlateGridCheckList : UITypeEditor
+	{
+	}
+}
+
+namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary
+{
 	public class FontEditor : UITypeEditor
 	{
 	}
 
+	public class UIBooleanEditor : UITypeEditor
+	{
+	}
+}
+
+namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace
+{
+	public class UIFormattedTextEditor : UITypeEditor
+	{
+	}
+}
+
+namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace
+{
+	public class UIValueEditor : UITypeEditor
+	{
+	}
+
+	public class UIButtonListEditor : UITypeEditor
+	{
+	}
+}
+
+namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary
+{
 	public class UIEnumEditor : UITypeEditor
 	{
 	}

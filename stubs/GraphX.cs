@@ -39,6 +39,140 @@ namespace Siemens.Welrator.Hmi.Utah.GraphX
 
 namespace Siemens.Welrator.Hmi.Utah.GraphX
 {
+	public delegate void CollectionInHmiScreenChangeEventHandler(object sender, System.EventArgs e);
+
+	public delegate void HmiScreenSizeChangedEventHandler(object sender, System.EventArgs e);
+
+	/// <summary>
+	/// A screen; like its items, it keeps its properties in its table.
+	/// </summary>
+	public class HmiScreen : HmiObject, IPropertyTable
+	{
+		private Hashtable properties = new Hashtable();
+
+		public event CollectionInHmiScreenChangeEventHandler CollectionChanged;
+
+		public event System.EventHandler HmiScreenItemChanged;
+
+		public event HmiScreenSizeChangedEventHandler HmiScreenScreenSizeChanged;
+
+		public object this[string propertyName]
+		{
+			get { return properties[propertyName]; }
+			set { properties[propertyName] = value; }
+		}
+
+		public ArrayList[] ES2RTLayerBlob { get; set; }
+
+		public ArrayList[] LayerBlob { get; set; }
+
+		public string HmiSubType { get; set; }
+	}
+
+	/// <summary>
+	/// A screen of the project; its statics are the screen limits of the device in use.
+	/// </summary>
+	public class ScreenView : HmiScreen
+	{
+		public static int MaxNrOfItemsPerScreen { get; set; }
+
+		public static int MaxNrOfTagsPerScreen { get; set; }
+
+		public static bool SupportActiveXControls { get; set; }
+	}
+
+	public class OverView : HmiScreen
+	{
+	}
+
+	public class Group : HmiScreenItem
+	{
+	}
+
+	public class ActiveXContainer : HmiScreenItem
+	{
+	}
+
+	public class LayerVisibleTypeConverter : System.ComponentModel.TypeConverter
+	{
+	}
+
+	public class GroupVisiblePropertiesConverter : System.ComponentModel.TypeConverter
+	{
+	}
+}
+
+namespace Siemens.Welrator.Hmi.Utah.GraphX.Design
+{
+	public class ScreenViewRootDesigner
+	{
+	}
+
+	public class ScreenItemViewGroupDesigner
+	{
+	}
+
+	public class AxComponentEditor : System.Windows.Forms.Design.WindowsFormsComponentEditor
+	{
+	}
+}
+
+namespace Siemens.Welrator.Hmi.Utah.GraphX
+{
+	/// <summary>
+	/// Names the screen item property a proxy property stands for.
+	/// </summary>
+	[System.AttributeUsage(System.AttributeTargets.All)]
+	public class MapPropertyAttribute : System.Attribute
+	{
+		public MapPropertyAttribute(string propertyName)
+		{
+		}
+
+		public MapPropertyAttribute()
+		{
+		}
+
+		public MapPropertyAttribute(bool mapped)
+		{
+		}
+
+		public MapPropertyAttribute(string propertyName, bool mapped)
+		{
+		}
+	}
+
+	public enum FlashingType
+	{
+		None,
+		Standard,
+		Blinking,
+		Background,
+		Bell,
+		Bordure,
+		Flash,
+		BackColorAlwaysVisible,
+		BorderFrame,
+		Color1Color2,
+		MsgFlash
+	}
+
+	/// <summary>
+	/// Where a message view or window takes its messages from.
+	/// </summary>
+	public enum MsgSourceType
+	{
+		fwMessageQueueMessages,
+		fwMessageHistoryMessages,
+		fwLoggingArchive,
+		Cycle,
+		Queue,
+		Both
+	}
+}
+
+namespace Siemens.Welrator.Hmi.Utah.GraphX
+{
 	using System;
 	using System.ComponentModel;
 
@@ -83,29 +217,6 @@ namespace Siemens.Welrator.Hmi.Utah.GraphX
 	{
 	}
 
-	/// <summary>
-	/// Names the screen item property a proxy property stands for.
-	/// </summary>
-	[AttributeUsage(AttributeTargets.All)]
-	public class MapPropertyAttribute : Attribute
-	{
-		public MapPropertyAttribute()
-		{
-		}
-
-		public MapPropertyAttribute(bool mapped)
-		{
-		}
-
-		public MapPropertyAttribute(string propertyName)
-		{
-		}
-
-		public MapPropertyAttribute(string propertyName, bool mapped)
-		{
-		}
-	}
-
 	[AttributeUsage(AttributeTargets.All)]
 	public class MapEventAttribute : Attribute
 	{
@@ -128,18 +239,6 @@ namespace Siemens.Welrator.Hmi.Utah.GraphX
 
 	public class UIStatusForceSetOfVisibleColTypeConverter : TypeConverter
 	{
-	}
-
-	public enum FlashingType
-	{
-		None,
-		Standard,
-		Blinking,
-		Background,
-		Bell,
-		Bordure,
-		Flash,
-		BackColorAlwaysVisible
 	}
 
 	public enum FlashingRate
