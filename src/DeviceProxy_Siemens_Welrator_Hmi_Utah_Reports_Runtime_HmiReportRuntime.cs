@@ -9,8 +9,6 @@ namespace Siemens.Welrator.Hmi.Utah.Device
     using Siemens.Welrator.Hmi.Utah;
     using Siemens.Welrator.Hmi.Utah.Common.Base;
     using Siemens.Welrator.Hmi.Utah.Common.Localize;
-    using Siemens.Welrator.Hmi.Utah.Device.Reflection;
-    using Siemens.Welrator.Hmi.Utah.Device.Localizer;
     using Siemens.Welrator.Hmi.Utah.Reports;
     using Siemens.Welrator.Hmi.Utah.Reports.Runtime;
 	using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary;

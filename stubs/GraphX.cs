@@ -36,3 +36,30 @@ namespace Siemens.Welrator.Hmi.Utah.GraphX
 		public string HmiSubType { get; set; }
 	}
 }
+
+namespace Siemens.Welrator.Hmi.Utah.GraphX.Design.Services
+{
+	/// <summary>
+	/// Design surface of a message printout.
+	/// </summary>
+	public class ScreenItemViewPrintMessageDesigner
+	{
+	}
+
+	/// <summary>
+	/// Design surface of a recipe printout.
+	/// </summary>
+	public class ScreenItemViewPrintRecipeDesigner
+	{
+	}
+}
+
+namespace Siemens.Welrator.Hmi.Utah.GraphX.Visualization.Figures
+{
+	/// <summary>
+	/// Design surface of a report's page break.
+	/// </summary>
+	public class ScreenItemViewPageBreakDesigner
+	{
+	}
+}
