@@ -1,4 +1,5 @@
 namespace Siemens.Welrator.Hmi.Utah.Device {
+    using Siemens.Welrator.Hmi.Utah.Common.Base;
     
     
     /// <summary>

@@ -251,3 +251,74 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 		}
 	}
 }
+
+namespace Siemens.Welrator.Hmi.Utah.Common.Base
+{
+	/// <summary>
+	/// Marks a screen item that cannot be made in bulk.
+	/// </summary>
+	[AttributeUsage(AttributeTargets.All)]
+	public class NoMassGenerationAllowedAttribute : Attribute
+	{
+	}
+
+	/// <summary>
+	/// Names the properties that hold an item's colours.
+	/// </summary>
+	[AttributeUsage(AttributeTargets.All)]
+	public class ColorPropertyNamesAttribute : Attribute
+	{
+		public string BackColor { get; set; }
+		public string TextColor { get; set; }
+	}
+
+	/// <summary>
+	/// Names the property that holds an item's font.
+	/// </summary>
+	[AttributeUsage(AttributeTargets.All)]
+	public class FontPropertyNameAttribute : Attribute
+	{
+		public string FontPropertyName { get; set; }
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class AnimationBackColorAttribute : Attribute
+	{
+		public AnimationBackColorAttribute(bool animated)
+		{
+		}
+	}
+
+	[AttributeUsage(AttributeTargets.All)]
+	public class AnimationForeColorAttribute : Attribute
+	{
+		public AnimationForeColorAttribute(bool animated)
+		{
+		}
+	}
+
+	/// <summary>
+	/// The script language an event is offered in.
+	/// </summary>
+	public enum ScriptEventType
+	{
+		None,
+		VBScript
+	}
+
+	/// <summary>
+	/// The script host; its triggers name when an event's scripts run.
+	/// </summary>
+	public class ScriptClass
+	{
+		public enum ExecutionTriggers
+		{
+			OnClearScreen,
+			OnGenerateReport
+		}
+	}
+
+	public class PasswordConverter : TypeConverter
+	{
+	}
+}

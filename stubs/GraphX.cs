@@ -63,3 +63,38 @@ namespace Siemens.Welrator.Hmi.Utah.GraphX.Visualization.Figures
 	{
 	}
 }
+
+namespace Siemens.Welrator.Hmi.Utah.GraphX
+{
+	/// <summary>
+	/// Maps a proxy property onto the screen item's property of that name (the proxy's own name
+	/// when none is given).
+	/// </summary>
+	[System.AttributeUsage(System.AttributeTargets.All)]
+	public class MapPropertyAttribute : System.Attribute
+	{
+		public MapPropertyAttribute()
+		{
+		}
+
+		public MapPropertyAttribute(string propertyName)
+		{
+		}
+	}
+
+	public enum FlashingType
+	{
+		None,
+		Color1Color2
+	}
+
+	/// <summary>
+	/// Where a message display takes its messages from.
+	/// </summary>
+	public enum MsgSourceType
+	{
+		fwMessageQueueEventBuffer,
+		fwMessageQueueMessages,
+		fwMessageHistoryMessages
+	}
+}
