@@ -9,12 +9,9 @@ namespace Siemens.Welrator.Hmi.Utah.Device
     using Siemens.Welrator.Hmi.Utah;
     using Siemens.Welrator.Hmi.Utah.Common.Base;
     using Siemens.Welrator.Hmi.Utah.Common.Localize;
-    using Siemens.Welrator.Hmi.Utah.Device.Reflection;
-    using Siemens.Welrator.Hmi.Utah.Device.Localizer;
     using Siemens.Welrator.Hmi.Utah.GraphX;
     using Siemens.Welrator.Hmi.Utah.Reports;
 	using Siemens.Welrator.Hmi.Utah.GraphX.Visualization.Figures;
-	using Siemens.Welrator.Hmi.Utah.GraphX.Visualization.Figures.AttributeChangeAlert;
 	using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace;
 	using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary;
 
