@@ -32,6 +32,13 @@ namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary
 	}
 }
 
+namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary
+{
+	public class UITextEditor : UITypeEditor
+	{
+	}
+}
+
 namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace
 {
 	public class UICheckedListEditor : UITypeEditor
