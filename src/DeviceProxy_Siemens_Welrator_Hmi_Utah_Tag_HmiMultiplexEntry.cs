@@ -7,7 +7,6 @@ using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary;
 using Siemens.Welrator.Hmi.Utah.Message;
 using Siemens.Welrator.Hmi.Utah.Tag;
 using Siemens.Welrator.Hmi.Utah.Text;
-using Siemens.Welrator.Hmi.Utah.Communication;
 using System.Drawing.Design;
 using Siemens.Welrator.Hmi.Utah.Common.Localize;
 

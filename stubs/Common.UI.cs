@@ -41,7 +41,49 @@ namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary
 
 namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace
 {
+	public class UIBooleanCheckBoxEditor : UITypeEditor
+	{
+	}
+
+	public class UISpinEditor : UITypeEditor
+	{
+	}
+
+	public class UISpinEditorPrxLimits : UITypeEditor
+	{
+	}
+
+	public class UIHmiSingleLineTextEditor : UITypeEditor
+	{
+	}
+
+	public class UIObjectPickerEditor : UITypeEditor
+	{
+	}
+}
+
+namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary
+{
+	public class UIColorEditor : UITypeEditor
+	{
+	}
+
+	public class UIFolderBrowserEditor : UITypeEditor
+	{
+	}
+}
+
+namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace
+{
+	public class UIBoolRadioButtonEditor : UITypeEditor
+	{
+	}
+
 	public class UICheckedListEditor : UITypeEditor
+	{
+	}
+
+	public class UIFacePlateGridCheckList : UITypeEditor
 	{
 	}
 }
@@ -49,6 +91,17 @@ namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace
 namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary
 {
 	public class FontEditor : UITypeEditor
+	{
+	}
+
+	public class UIBooleanEditor : UITypeEditor
+	{
+	}
+}
+
+namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace
+{
+	public class UIFormattedTextEditor : UITypeEditor
 	{
 	}
 }
