@@ -25,6 +25,13 @@ namespace Siemens.Welrator.Hmi.Utah.Reports
 	}
 
 	/// <summary>
+	/// A report's page: a screen whose items are printed.
+	/// </summary>
+	public class ReportsView : HmiScreen
+	{
+	}
+
+	/// <summary>
 	/// The design surface of a report view.
 	/// </summary>
 	public class ReportViewRootDesigner

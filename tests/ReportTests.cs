@@ -9,6 +9,7 @@ namespace Device.Tests
 	public class ReportTests
 	{
 		[Theory]
+		[InlineData("Siemens.Welrator.Hmi.Utah.Reports.ReportsView")]
 		[InlineData("Siemens.Welrator.Hmi.Utah.Reports.Runtime.HmiReportRuntime")]
 		[InlineData("Siemens.Welrator.Hmi.Utah.Reports.Runtime.PageBreak")]
 		[InlineData("Siemens.Welrator.Hmi.Utah.Reports.Runtime.PrintMessage")]
@@ -55,9 +56,9 @@ namespace Device.Tests
 		}
 
 		[Theory]
+		[InlineData(MsgSourceType.fwMessageQueueMessages, MsgSourceType.fwMessageQueueMessages)]
 		[InlineData(MsgSourceType.fwMessageQueueEventBuffer, MsgSourceType.fwMessageQueueEventBuffer)]
-		[InlineData(MsgSourceType.fwMessageHistoryMessages, MsgSourceType.fwMessageHistoryMessages)]
-		[InlineData(MsgSourceType.fwMessageQueueMessages, MsgSourceType.fwMessageQueueEventBuffer)]
+		[InlineData(MsgSourceType.fwMessageHistoryMessages, MsgSourceType.fwMessageQueueEventBuffer)]
 		public void PrintMessageReadsASourceItCannotUseAsItsDefault(MsgSourceType stored, MsgSourceType read)
 		{
 			var proxy = (DeviceProxy_Siemens_Welrator_Hmi_Utah_Reports_Runtime_PrintMessage) Host.CreateProxy("Siemens.Welrator.Hmi.Utah.Reports.Runtime.PrintMessage");
