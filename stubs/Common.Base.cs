@@ -654,3 +654,35 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 	{
 	}
 }
+
+namespace Siemens.Welrator.Hmi.Utah.Common.Base
+{
+	/// <summary>
+	/// Marks a screen item that cannot be made in bulk.
+	/// </summary>
+	[AttributeUsage(AttributeTargets.All)]
+	public class NoMassGenerationAllowedAttribute : Attribute
+	{
+	}
+
+	/// <summary>
+	/// The script language an event is offered in.
+	/// </summary>
+	public enum ScriptEventType
+	{
+		None,
+		VBScript
+	}
+
+	/// <summary>
+	/// The script host; its triggers name when an event's scripts run.
+	/// </summary>
+	public class ScriptClass
+	{
+		public enum ExecutionTriggers
+		{
+			OnClearScreen,
+			OnGenerateReport
+		}
+	}
+}

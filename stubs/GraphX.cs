@@ -164,6 +164,7 @@ namespace Siemens.Welrator.Hmi.Utah.GraphX
 	{
 		fwMessageQueueMessages,
 		fwMessageHistoryMessages,
+		fwMessageQueueEventBuffer,
 		fwLoggingArchive,
 		Cycle,
 		Queue,
@@ -430,6 +431,33 @@ namespace Siemens.Welrator.Hmi.Utah.GraphX.Design
 	}
 
 	public class GraphicClockDesigner : ComponentDesigner
+	{
+	}
+}
+
+namespace Siemens.Welrator.Hmi.Utah.GraphX.Design.Services
+{
+	/// <summary>
+	/// Design surface of a message printout.
+	/// </summary>
+	public class ScreenItemViewPrintMessageDesigner
+	{
+	}
+
+	/// <summary>
+	/// Design surface of a recipe printout.
+	/// </summary>
+	public class ScreenItemViewPrintRecipeDesigner
+	{
+	}
+}
+
+namespace Siemens.Welrator.Hmi.Utah.GraphX.Visualization.Figures
+{
+	/// <summary>
+	/// Design surface of a report's page break.
+	/// </summary>
+	public class ScreenItemViewPageBreakDesigner
 	{
 	}
 }

@@ -54,3 +54,41 @@ namespace Siemens.Welrator.Hmi.Utah.Recipe
 		public int Number { get; set; }
 	}
 }
+
+namespace Siemens.Welrator.Hmi.Utah.Recipe
+{
+	public class HmiRecipeEntry : HmiObject
+	{
+		public int DecimalPlaces { get; set; }
+		public string DefaultValue { get; set; }
+		public HmiObjectHandle DisplayName { get; set; }
+		public int ElementId { get; set; }
+		public HmiObjectHandle InfoText { get; set; }
+		public int RecipeIndex { get; set; }
+		public HmiObjectHandle Tag { get; set; }
+		public HmiObjectHandle TextList { get; set; }
+	}
+
+	/// <summary>
+	/// The screen item that shows recipes and their records.
+	/// </summary>
+	public class RecipeView : GraphX.HmiScreenItem
+	{
+	}
+
+	public enum RecipeViewEntryValuePos
+	{
+		Top
+	}
+
+	/// <summary>
+	/// The recipe view's type (simple or advanced); stored and defaulted as a number.
+	/// </summary>
+	public enum ViewTypeEs
+	{
+	}
+
+	public class RecipeViewTypeConverter : System.ComponentModel.TypeConverter
+	{
+	}
+}
