@@ -472,7 +472,7 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 		}
 	}
 
-	public class ColorToRGBConverter : TypeConverter
+	public class ColorToRGBConverter : System.Drawing.ColorConverter
 	{
 	}
 
@@ -638,7 +638,7 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 	{
 	}
 
-	public class DecimalTypeConverter : TypeConverter
+	public class DecimalTypeConverter : DecimalConverter
 	{
 	}
 
