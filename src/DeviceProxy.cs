@@ -58,19 +58,10 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 				result = PropertyResults.DefaultValueNotFound;
 				return null;
 			}
-			object value = attribute.Value;
-			Type propertyType = property.PropertyType;
+			object value;
 			try
 			{
-				if (!propertyType.IsInstanceOfType(value))
-				{
-					if (propertyType.IsEnum)
-						value = value is string ? Enum.Parse(propertyType, (string) value) : Enum.ToObject(propertyType, value);
-					else if (value is string)
-						value = TypeDescriptor.GetConverter(propertyType).ConvertFromInvariantString((string) value);
-					else
-						value = Convert.ChangeType(value, propertyType);
-				}
+				value = ConvertTo(attribute.Value, property.PropertyType);
 			}
 			catch (Exception)
 			{
@@ -79,6 +70,21 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 			}
 			result = PropertyResults.OK;
 			return value;
+		}
+
+		/// <summary>
+		/// The value as that type: enums from their names or numbers, other types from strings
+		/// through their converters.
+		/// </summary>
+		protected static object ConvertTo(object value, Type type)
+		{
+			if (type.IsInstanceOfType(value))
+				return value;
+			if (type.IsEnum)
+				return value is string ? Enum.Parse(type, (string) value) : Enum.ToObject(type, value);
+			if (value is string)
+				return TypeDescriptor.GetConverter(type).ConvertFromInvariantString((string) value);
+			return Convert.ChangeType(value, type);
 		}
 
 		/// <summary>
@@ -136,11 +142,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 			object value = ((IPropertyAccess) this.baseHmiObject)[name];
 			if (value == null)
 				return type.IsValueType ? Activator.CreateInstance(type) : null;
-			if (type.IsInstanceOfType(value))
-				return value;
-			if (type.IsEnum)
-				return value is string ? Enum.Parse(type, (string) value) : Enum.ToObject(type, value);
-			return Convert.ChangeType(value, type);
+			return ConvertTo(value, type);
 		}
 
 		/// <summary>
