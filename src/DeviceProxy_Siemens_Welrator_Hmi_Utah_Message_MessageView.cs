@@ -1425,7 +1425,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
        /// </SUMMARY>
 	   /// <WEBDoc>/proxyDoc/PC_DeviceProxy_Help_Siemens_Welrator_Hmi_Utah_Message_MessageView_ShowMessagesAtDate.htm</WEBDoc>
 
-       [Siemens.Welrator.Hmi.Utah.Common.Base.ApplicableTypes(".Tag.HmiTag", "UIObjectPickerEditor", "HmiObjectHandleTypeConverter", "", true, true, Siemens.Welrator.Hmi.Utah.Common.Base.ValidationStyle.Blacklist, new string[] {"InternalDataType", "DateTime"}, "", false)]
+       [Siemens.Welrator.Hmi.Utah.Common.Base.ApplicableTypes(".Tag.HmiTag", "UIObjectPickerEditor", "HmiObjectHandleTypeConverter", "", true, true, Siemens.Welrator.Hmi.Utah.Common.Base.ValidationStyle.Whitelist, new string[] {"InternalDataType", "DateTime"}, "", false)]
        [System.ComponentModel.TypeConverter(typeof(Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandleTypeConverter))]
        [System.ComponentModel.Description("ControlTagForDisplayArea")]
        [System.ComponentModel.Editor(typeof(Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace.UIObjectPickerEditor), typeof(System.Drawing.Design.UITypeEditor))]

@@ -247,14 +247,13 @@ namespace Siemens.Welrator.Hmi.Utah.Device {
 		} 
 
 		/// <summary>
-		/// The default names RecipeSelection while the property type is RecordSelection, so the
-		/// default resolves to the "All" member of the other enum. RefreshProperties.All makes the
+		/// The default is the "All" member of RecordSelection. RefreshProperties.All makes the
 		/// grid re-query every property after a change.
 		/// </summary>
 		[Category("General")]
 		[TypeConverter(typeof(UIEnumTypeConverter))]
 		[MapProperty("" )]
-		[DefaultValue(typeof(RecipeSelection), "All" )]
+		[DefaultValue(typeof(RecordSelection), "All" )]
 		[Editor(typeof(UIEnumComboEditor), typeof(UITypeEditor))]
 		[Description("RecordSelection")]
 		[RefreshProperties(RefreshProperties.All)]

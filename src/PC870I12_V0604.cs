@@ -930,7 +930,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 			this.ENTERKey.HotKey = 0;
 			this.ENTERKey.KeyCode = 165;
 			this.ENTERKey.LeadingCode = 0;
-			this.ENTERKey.LEDCode = 4;
+			this.ENTERKey.LEDCode = 0;
 			this.ENTERKey.Location = new System.Drawing.Point(1260, 651);
 			this.ENTERKey.Name = "ENTERKey";
 			this.ENTERKey.OwnText = "ENTER";
