@@ -251,20 +251,14 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 	public class DoNotSaveInBlobAttribute : Attribute
 	{
 	}
-}
 
-namespace Siemens.Welrator.Hmi.Utah.Common.Base
-{
 	public class UIEnumTypeConverter : EnumConverter
 	{
 		public UIEnumTypeConverter(System.Type type) : base(type)
 		{
 		}
 	}
-}
 
-namespace Siemens.Welrator.Hmi.Utah.Common.Base
-{
 	/// <summary>
 	/// The values a property may take: a list, or MinValue to MaxValue.
 	/// </summary>
@@ -337,10 +331,7 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 	public class HmiTextTypeConverter : TypeConverter
 	{
 	}
-}
 
-namespace Siemens.Welrator.Hmi.Utah.Common.Base
-{
 	/// <summary>
 	/// A set of persisted properties kept beside an object.
 	/// </summary>
@@ -491,10 +482,7 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 	public class HmiDynamicTriggersTypeConverter : TypeConverter
 	{
 	}
-}
 
-namespace Siemens.Welrator.Hmi.Utah.Common.Base
-{
 	public enum EventOccurrence
 	{
 		OnSFC,
@@ -555,12 +543,6 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 	public class MessageGroupTypeConverter : TypeConverter
 	{
 	}
-}
-
-namespace Siemens.Welrator.Hmi.Utah.Common.Base
-{
-	using System;
-	using System.ComponentModel;
 
 	public enum EventKind
 	{
@@ -653,10 +635,7 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 	public class InvisiblePropertyConverter : TypeConverter
 	{
 	}
-}
 
-namespace Siemens.Welrator.Hmi.Utah.Common.Base
-{
 	/// <summary>
 	/// Marks a screen item that cannot be made in bulk.
 	/// </summary>

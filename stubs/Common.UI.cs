@@ -11,36 +11,7 @@ namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace
 	public class UIBaseNumberTypeEditor : UITypeEditor
 	{
 	}
-}
 
-namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary
-{
-	public class UIEnumComboEditor : UITypeEditor
-	{
-	}
-
-	public class UIImageBrowserEditor : UITypeEditor
-	{
-	}
-
-	public class UIRangeEditor : UITypeEditor
-	{
-	}
-
-	public class UIDeviceFontSettingDefaultFontEditor : UITypeEditor
-	{
-	}
-}
-
-namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary
-{
-	public class UITextEditor : UITypeEditor
-	{
-	}
-}
-
-namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace
-{
 	public class UIBooleanCheckBoxEditor : UITypeEditor
 	{
 	}
@@ -60,21 +31,7 @@ namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace
 	public class UIObjectPickerEditor : UITypeEditor
 	{
 	}
-}
 
-namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary
-{
-	public class UIColorEditor : UITypeEditor
-	{
-	}
-
-	public class UIFolderBrowserEditor : UITypeEditor
-	{
-	}
-}
-
-namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace
-{
 	public class UIBoolRadioButtonEditor : UITypeEditor
 	{
 	}
@@ -86,28 +43,11 @@ namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace
 	public class UIFacePlateGridCheckList : UITypeEditor
 	{
 	}
-}
 
-namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary
-{
-	public class FontEditor : UITypeEditor
-	{
-	}
-
-	public class UIBooleanEditor : UITypeEditor
-	{
-	}
-}
-
-namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace
-{
 	public class UIFormattedTextEditor : UITypeEditor
 	{
 	}
-}
 
-namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace
-{
 	public class UIValueEditor : UITypeEditor
 	{
 	}
@@ -119,6 +59,42 @@ namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace
 
 namespace Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary
 {
+	public class UIEnumComboEditor : UITypeEditor
+	{
+	}
+
+	public class UIImageBrowserEditor : UITypeEditor
+	{
+	}
+
+	public class UIRangeEditor : UITypeEditor
+	{
+	}
+
+	public class UIDeviceFontSettingDefaultFontEditor : UITypeEditor
+	{
+	}
+
+	public class UITextEditor : UITypeEditor
+	{
+	}
+
+	public class UIColorEditor : UITypeEditor
+	{
+	}
+
+	public class UIFolderBrowserEditor : UITypeEditor
+	{
+	}
+
+	public class FontEditor : UITypeEditor
+	{
+	}
+
+	public class UIBooleanEditor : UITypeEditor
+	{
+	}
+
 	public class UIEnumEditor : UITypeEditor
 	{
 	}

@@ -1,7 +1,10 @@
 // Stand-in for the design tool's GraphX part (screens and the items on them). It is not part of
 // the plug-in. Screen items keep their properties in one table, reached by name; a value written
 // is the value read back.
+using System;
 using System.Collections;
+using System.ComponentModel;
+using System.ComponentModel.Design;
 using Siemens.Welrator.Hmi.Utah.Common.Base;
 
 namespace Siemens.Welrator.Hmi.Utah.GraphX
@@ -35,10 +38,7 @@ namespace Siemens.Welrator.Hmi.Utah.GraphX
 
 		public string HmiSubType { get; set; }
 	}
-}
 
-namespace Siemens.Welrator.Hmi.Utah.GraphX
-{
 	public delegate void CollectionInHmiScreenChangeEventHandler(object sender, System.EventArgs e);
 
 	public delegate void HmiScreenSizeChangedEventHandler(object sender, System.EventArgs e);
@@ -100,25 +100,7 @@ namespace Siemens.Welrator.Hmi.Utah.GraphX
 	public class GroupVisiblePropertiesConverter : System.ComponentModel.TypeConverter
 	{
 	}
-}
 
-namespace Siemens.Welrator.Hmi.Utah.GraphX.Design
-{
-	public class ScreenViewRootDesigner
-	{
-	}
-
-	public class ScreenItemViewGroupDesigner
-	{
-	}
-
-	public class AxComponentEditor : System.Windows.Forms.Design.WindowsFormsComponentEditor
-	{
-	}
-}
-
-namespace Siemens.Welrator.Hmi.Utah.GraphX
-{
 	/// <summary>
 	/// Names the screen item property a proxy property stands for.
 	/// </summary>
@@ -170,12 +152,6 @@ namespace Siemens.Welrator.Hmi.Utah.GraphX
 		Queue,
 		Both
 	}
-}
-
-namespace Siemens.Welrator.Hmi.Utah.GraphX
-{
-	using System;
-	using System.ComponentModel;
 
 	// The screen objects; each keeps its properties in the screen item's table.
 	public class Bar : HmiScreenItem
@@ -416,7 +392,17 @@ namespace Siemens.Welrator.Hmi.Utah.GraphX
 
 namespace Siemens.Welrator.Hmi.Utah.GraphX.Design
 {
-	using System.ComponentModel.Design;
+	public class ScreenViewRootDesigner
+	{
+	}
+
+	public class ScreenItemViewGroupDesigner
+	{
+	}
+
+	public class AxComponentEditor : System.Windows.Forms.Design.WindowsFormsComponentEditor
+	{
+	}
 
 	public class ScreenItemViewDesigner : ComponentDesigner
 	{

@@ -53,10 +53,7 @@ namespace Siemens.Welrator.Hmi.Utah.Recipe
 
 		public int Number { get; set; }
 	}
-}
 
-namespace Siemens.Welrator.Hmi.Utah.Recipe
-{
 	public class HmiRecipeEntry : HmiObject
 	{
 		public int DecimalPlaces { get; set; }

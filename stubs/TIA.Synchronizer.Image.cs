@@ -3,11 +3,10 @@
 using System;
 using System.Collections;
 using Siemens.Welrator.Hmi.Utah.Common.Base;
+using Siemens.Welrator.Hmi.Utah.Message;
 
 namespace Siemens.Welrator.Hmi.Utah.TIA.Synchronizer.Image
 {
-	using Siemens.Welrator.Hmi.Utah.Message;
-
 	/// <summary>
 	/// An alarm message taken over from the S7 project; its message members come from HmiMessage.
 	/// </summary>
@@ -42,10 +41,7 @@ namespace Siemens.Welrator.Hmi.Utah.TIA.Synchronizer.Image
 		public int TORtId { get; set; }
 		public Guid TOTypeId { get; set; }
 	}
-}
 
-namespace Siemens.Welrator.Hmi.Utah.TIA.Synchronizer.Image
-{
 	/// <summary>
 	/// A text list taken over from the S7 project.
 	/// </summary>
