@@ -1,8 +1,6 @@
 using System;
 using System.Reflection;
-using Siemens.Welrator.Hmi.Utah.Common;
 using Siemens.Welrator.Hmi.Utah.Common.Base;
-using Siemens.Welrator.Hmi.Utah.Common.UI;
 using System.Drawing;
 using System.ComponentModel;
 using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace;

@@ -1,12 +1,8 @@
 using Siemens.Welrator.Hmi.Utah.Common.Base;
 using System;
 using System.Collections;
-using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Drawing.Design;
-using System.Runtime.InteropServices;
-using System.Reflection;
 
 namespace Siemens.Welrator.Hmi.Utah.Device
 {

@@ -1,9 +1,5 @@
 using Siemens.Welrator.Hmi.Utah.Common.Base;
-using System;
-using System.Collections;
-using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing.Design;
 using System.Runtime.InteropServices;
 
 namespace Siemens.Welrator.Hmi.Utah.Device

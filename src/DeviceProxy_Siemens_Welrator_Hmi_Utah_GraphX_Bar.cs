@@ -1,11 +1,7 @@
-using System;
 using System.Drawing;
 using System.Drawing.Design;
 using System.ComponentModel;
-using System.Security.Permissions;
-using System.Windows.Forms;
 
-using Siemens.Welrator.Hmi.Utah;
 using Siemens.Welrator.Hmi.Utah.Common.Base;
 using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary;
 using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace;

@@ -1,15 +1,4 @@
-using System.Drawing;
 using System;
-using System.ComponentModel;
-using Siemens.Welrator.Hmi.Utah.GraphX;
-using Siemens.Welrator.Hmi.Utah.Common.Base;
-using Siemens.Welrator.Hmi.Utah.Device;
-using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary;
-using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace;
-using Siemens.Welrator.Hmi.Utah.Common.UI;
-using System.Drawing.Design;
-using System.Windows.Forms;
-using Siemens.Welrator.Hmi.Utah.GraphX.Design;
 
 namespace Siemens.Welrator.Hmi.Utah.Device {
 	/// <summary>

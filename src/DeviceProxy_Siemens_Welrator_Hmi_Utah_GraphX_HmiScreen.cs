@@ -3,9 +3,6 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 	using System;
 	using Siemens.Welrator.Hmi.Utah.Common.Base;
 	using System.ComponentModel;
-	using System.Drawing;
-	using System.Reflection;
-	using System.ComponentModel.Design;
 
 	/// <summary>
 	/// Wraps an HmiScreen for the property grid; every member reads or writes the wrapped screen

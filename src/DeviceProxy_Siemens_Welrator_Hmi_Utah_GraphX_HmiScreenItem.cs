@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Collections;
-using Siemens.Welrator.Hmi.Utah.Common;
 using Siemens.Welrator.Hmi.Utah.Common.Base;
 using Siemens.Welrator.Hmi.Utah.GraphX;
 

@@ -1,25 +1,13 @@
 using System;
-using System.Collections;
 using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
 using System.Drawing.Design;
 
-using System.Resources;
-using Type = System.Type;
-
-using Siemens.Welrator.Hmi.Utah.Common.Localize;
-
 using Siemens.Welrator.Hmi.Utah.Common.Base;
-using Siemens.Welrator.Hmi.Utah.Common.UI;
 using Siemens.Welrator.Hmi.Utah.GraphX;
 using Siemens.Welrator.Hmi.Utah.GraphX.Design;
-using System.ComponentModel.Design;
 
-using System.ComponentModel.Design.Serialization;
 using UITypeEditorInPlace = Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace;
 using UITypeEditorLibrary = Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary;
-
 
 namespace Siemens.Welrator.Hmi.Utah.Device
 {

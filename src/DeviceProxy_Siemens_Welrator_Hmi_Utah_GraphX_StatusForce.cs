@@ -5,7 +5,6 @@ namespace Siemens.Welrator.Hmi.Utah.Device {
     using System.ComponentModel;
     using System.Windows.Forms;	
     using Siemens.Welrator.Hmi.Utah.Common.Base;
-    using System.Security.Principal;
     using Siemens.Welrator.Hmi.Utah.RTSecurity;
     using Siemens.Welrator.Hmi.Utah.GraphX;
     using Siemens.Welrator.Hmi.Utah.GraphX.Design;

@@ -4,9 +4,7 @@ using System.Drawing.Design;
 using System.Windows.Forms;
 using System.ComponentModel;
 
-using Siemens.Welrator.Hmi.Utah.Common;
 using Siemens.Welrator.Hmi.Utah.Common.Base;
-using Siemens.Welrator.Hmi.Utah.Common.UI;
 using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary;
 
 namespace Siemens.Welrator.Hmi.Utah.Device

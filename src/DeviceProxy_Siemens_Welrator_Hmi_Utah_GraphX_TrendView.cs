@@ -2,17 +2,11 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 {
     using System;
     using System.Collections;
-    using System.Collections.Generic;
     using System.ComponentModel;
     using System.Drawing;
     using System.Drawing.Design;
     using System.Reflection;
-    using System.Windows.Forms;
-    using Siemens.Welrator.Hmi.Utah.Common;
     using Siemens.Welrator.Hmi.Utah.Common.Base;
-    using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace;
-    using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary;
-    using Siemens.Welrator.Hmi.Utah.Curve;
     using Siemens.Welrator.Hmi.Utah.GraphX;
     using Siemens.Welrator.Hmi.Utah.RTSecurity;
 

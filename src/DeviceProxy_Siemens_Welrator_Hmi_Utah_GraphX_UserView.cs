@@ -1,11 +1,7 @@
 using System;
 using System.Drawing;
 using System.ComponentModel;
-using System.Linq;
-using System.Windows;
-using Siemens.Welrator.Hmi.Utah;
 using Siemens.Welrator.Hmi.Utah.Common.Base;
-using Siemens.Welrator.Hmi.Utah.Common.UI;
 using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary;
 using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace;
 using Siemens.Welrator.Hmi.Utah.GraphX.Design;

@@ -1,11 +1,8 @@
 namespace Siemens.Welrator.Hmi.Utah.Device {
-    using System;
     using System.Collections;
     using System.ComponentModel;
     using System.Drawing.Design;
     using System.Reflection;
-    using Siemens.Welrator.Hmi.Utah;
-    using Siemens.Welrator.Hmi.Utah.Common.UI;
     using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary;
     using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace;
     using Siemens.Welrator.Hmi.Utah.Common.Localize;

@@ -1,15 +1,11 @@
 namespace Siemens.Welrator.Hmi.Utah.Device
 {
-	using System;
 	using System.ComponentModel;
 	using System.Drawing.Design;
-	using System.Reflection;
-	using Siemens.Welrator.Hmi.Utah.Common;
 	using Siemens.Welrator.Hmi.Utah.Common.Base;
 	using Siemens.Welrator.Hmi.Utah.Common.Localize;
 	using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace;
 	using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary;
-	using Siemens.Welrator.Hmi.Utah.Message;
 
 	/// <summary>
 	/// DefaultMember names "Item", but this class declares no indexer of its own.

@@ -1,10 +1,8 @@
 using System.ComponentModel;
-using System;
 using System.Collections;
 using System.Drawing;
 using System.Drawing.Design;
 using Siemens.Welrator.Hmi.Utah.Common.Base;
-using Siemens.Welrator.Hmi.Utah.Common.UI;
 using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary;
 using Siemens.Welrator.Hmi.Utah.Common.Localize;
 using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace;

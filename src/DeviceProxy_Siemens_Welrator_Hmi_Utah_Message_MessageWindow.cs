@@ -2,11 +2,8 @@ using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Drawing;
-using System.Collections.Generic;
 
-using Siemens.Welrator.Hmi.Utah.Common;
 using Siemens.Welrator.Hmi.Utah.Common.Base;
-using Siemens.Welrator.Hmi.Utah.Common.UI;
 using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace;
 using Siemens.Welrator.Hmi.Utah.GraphX;
 

@@ -4,7 +4,6 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 	using Siemens.Welrator.Hmi.Utah.Common.Base;
 	using System.ComponentModel;
 	using System.Drawing;
-	using System.Reflection;
 	using System.ComponentModel.Design;
 
 	/// <summary>

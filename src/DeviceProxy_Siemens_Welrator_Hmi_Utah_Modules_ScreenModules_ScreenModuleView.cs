@@ -1,12 +1,5 @@
 namespace Siemens.Welrator.Hmi.Utah.Device
 {
-    using System.Drawing;
-    using System.Collections;
-    using System.ComponentModel;
-    using Siemens.Welrator.Hmi.Utah.Common.Base;
-    using Siemens.Welrator.Hmi.Utah.Modules.ScreenModules;
-
-
     /// <summary>
     /// Designer proxy that exposes a screen module view's properties to the property editor; each
     /// property reads through GetIndexedValue and writes by name through the IPropertyAccess

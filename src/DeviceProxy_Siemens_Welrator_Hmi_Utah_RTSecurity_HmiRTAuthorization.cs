@@ -1,14 +1,8 @@
 using System;
 using System.Collections;
 using System.ComponentModel;
-using System.Timers;
 using System.Drawing.Design;
-using System.Windows.Forms;
-using System.Security.Principal;
-using System.Resources;
-using System.Xml.Serialization;
 
-using Siemens.Welrator.Hmi.Utah.Device;
 using Siemens.Welrator.Hmi.Utah.Common.Base;
 using Siemens.Welrator.Hmi.Utah.Common.Localize;
 using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace;

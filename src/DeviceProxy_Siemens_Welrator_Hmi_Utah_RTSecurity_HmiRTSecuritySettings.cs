@@ -2,19 +2,9 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 {
 	using Siemens.Welrator.Hmi.Utah.Common.Base;
 	using Siemens.Welrator.Hmi.Utah.Common.Localize;
-	using System;
-	using System.Collections.Generic;
 	using System.ComponentModel;
-	using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace;
-	using System.Drawing.Design;
-	using Siemens.Welrator.Hmi.Utah.Common;
 	using System.Collections;
-	using System.Runtime.CompilerServices;
-	using System.Resources;
-	using Siemens.Welrator.Hmi.Utah.Tag;
-	using Siemens.Welrator.Hmi.Utah.Common.UI;
 	using Siemens.Welrator.Hmi.Utah.RTSecurity;
-	using Siemens.Welrator.Hmi.Utah.Scheduler;
 	
 	[TypeConverter(typeof(LocalizableTypeConverter))]
 	public class DeviceProxy_Siemens_Welrator_Hmi_Utah_RTSecurity_HmiRTSecuritySettings : DeviceProxy

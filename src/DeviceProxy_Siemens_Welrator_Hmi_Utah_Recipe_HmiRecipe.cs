@@ -1,11 +1,7 @@
 namespace Siemens.Welrator.Hmi.Utah.Device
 {
-	using System;
 	using Siemens.Welrator.Hmi.Utah.Common.Base;
 	using System.ComponentModel;
-	using System.Drawing;
-	using System.Reflection;
-	using System.ComponentModel.Design;
 
 	/// <summary>
 	/// Recipe wrapper; range checks are exposed as &lt;Name&gt;_IsValid methods beside the

@@ -5,13 +5,9 @@ namespace Siemens.Welrator.Hmi.Utah.Device
     using System.Drawing.Design;
     using System.ComponentModel;
     using System.ComponentModel.Design;
-	using System.Runtime.InteropServices;
-    using Siemens.Welrator.Hmi.Utah;
     using Siemens.Welrator.Hmi.Utah.Common.Base;
-    using Siemens.Welrator.Hmi.Utah.Common.Localize;
     using Siemens.Welrator.Hmi.Utah.GraphX;
     using Siemens.Welrator.Hmi.Utah.Reports;
-	using Siemens.Welrator.Hmi.Utah.GraphX.Visualization.Figures;
 	using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace;
 	using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary;
 

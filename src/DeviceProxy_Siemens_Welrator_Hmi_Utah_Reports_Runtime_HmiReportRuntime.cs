@@ -1,15 +1,10 @@
 namespace Siemens.Welrator.Hmi.Utah.Device
 {
-    using System;
     using System.Collections;
     using System.Drawing.Design;
     using System.ComponentModel;
-    using System.ComponentModel.Design;
-	using System.Runtime.InteropServices;
-    using Siemens.Welrator.Hmi.Utah;
     using Siemens.Welrator.Hmi.Utah.Common.Base;
     using Siemens.Welrator.Hmi.Utah.Common.Localize;
-    using Siemens.Welrator.Hmi.Utah.Reports;
     using Siemens.Welrator.Hmi.Utah.Reports.Runtime;
 	using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary;
 

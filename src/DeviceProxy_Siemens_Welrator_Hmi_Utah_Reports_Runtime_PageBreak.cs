@@ -1,18 +1,10 @@
 namespace Siemens.Welrator.Hmi.Utah.Device
 {
     using System.Collections;
-    using System.Drawing;
-    using System.Drawing.Design;
     using System.ComponentModel;
-    using System.ComponentModel.Design;
-    using Siemens.Welrator.Hmi.Utah;
     using Siemens.Welrator.Hmi.Utah.Common.Base;
-    using Siemens.Welrator.Hmi.Utah.Common.Localize;
     using Siemens.Welrator.Hmi.Utah.GraphX;
-    using Siemens.Welrator.Hmi.Utah.Reports;
-	using Siemens.Welrator.Hmi.Utah.Reports.Runtime;
 	using Siemens.Welrator.Hmi.Utah.GraphX.Visualization.Figures;
-	using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace;
 
 	///<SUMMARY>
 	/// This class contains implementation of PageBreak proxy functionality.

@@ -3,15 +3,12 @@ using System.Collections;
 using System.ComponentModel;
 using System.Drawing;
 
-using Siemens.Welrator.Hmi.Utah.Device;
 using Siemens.Welrator.Hmi.Utah.Message;
 using Siemens.Welrator.Hmi.Utah.Common.Base;
-using Siemens.Welrator.Hmi.Utah.Common.UI;
 using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary;
 using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace;
 using Siemens.Welrator.Hmi.Utah.GraphX;
 using Siemens.Welrator.Hmi.Utah.GraphX.Design.Services;
-using Siemens.Welrator.Hmi.Utah.Reports;
 using Siemens.Welrator.Hmi.Utah.Reports.Runtime;
 
 namespace Siemens.Welrator.Hmi.Utah.Device

@@ -1,19 +1,14 @@
 using System;
 using System.Collections;
 using System.ComponentModel;
-using System.Timers;
 using System.Drawing;
 using System.Drawing.Design;
-using System.Windows.Forms;
-using System.Security.Principal;
-using System.Resources;
 
 using Siemens.Welrator.Hmi.Utah.Common.Base;
 using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace;
 using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary;
 using Siemens.Welrator.Hmi.Utah.GraphX;
 using Siemens.Welrator.Hmi.Utah.GraphX.Design.Services;
-using Siemens.Welrator.Hmi.Utah.Reports;
 using Siemens.Welrator.Hmi.Utah.Reports.Runtime;
 
 namespace Siemens.Welrator.Hmi.Utah.Device {

@@ -1,9 +1,5 @@
 namespace Siemens.Welrator.Hmi.Utah.Device
 {
-    using Siemens.Welrator.Hmi.Utah.Common.Base;
-    using Siemens.Welrator.Hmi.Utah.ScreenNavigation;
-
-
     /// <summary>
     /// Designer proxy for NavControlSettings; it declares no editable properties of its own.
     /// </summary>

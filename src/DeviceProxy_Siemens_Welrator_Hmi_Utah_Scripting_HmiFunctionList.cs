@@ -1,11 +1,7 @@
 using System;
 using System.Collections;
-using System.Drawing.Design;
 using Siemens.Welrator.Hmi.Utah.Common.Base;
-using Siemens.Welrator.Hmi.Utah.Common.Services;
-using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace;
 using Siemens.Welrator.Hmi.Utah.Scripting;
-using Siemens.Welrator.Hmi.Utah.Common.Localize;
 
 namespace Siemens.Welrator.Hmi.Utah.Device
 {

@@ -1,8 +1,5 @@
 using System.ComponentModel;
 using Siemens.Welrator.Hmi.Utah.Common.Base;
-using Siemens.Welrator.Hmi.Utah.Scripting;
-using Siemens.Welrator.Hmi.Utah.Common.Services;
-using Siemens.Welrator.Hmi.Utah.Common.Localize;
 
 namespace Siemens.Welrator.Hmi.Utah.Device
 {

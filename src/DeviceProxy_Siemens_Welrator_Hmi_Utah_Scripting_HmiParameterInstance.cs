@@ -1,4 +1,3 @@
-using System;
 using System.ComponentModel;
 using Siemens.Welrator.Hmi.Utah.Common.Base;
 using Siemens.Welrator.Hmi.Utah.Scripting;

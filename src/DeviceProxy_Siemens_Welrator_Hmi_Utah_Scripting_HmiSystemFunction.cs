@@ -1,6 +1,4 @@
 using Siemens.Welrator.Hmi.Utah.Common.Base;
-using Siemens.Welrator.Hmi.Utah.Scripting;
-using Siemens.Welrator.Hmi.Utah.Common.Services;
 
 namespace Siemens.Welrator.Hmi.Utah.Device
 {

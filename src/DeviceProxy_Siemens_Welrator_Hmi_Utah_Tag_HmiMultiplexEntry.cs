@@ -1,14 +1,5 @@
-using System;
 using System.ComponentModel;
-using System.Collections;
 using Siemens.Welrator.Hmi.Utah.Common.Base;
-using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace;
-using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary;
-using Siemens.Welrator.Hmi.Utah.Message;
-using Siemens.Welrator.Hmi.Utah.Tag;
-using Siemens.Welrator.Hmi.Utah.Text;
-using System.Drawing.Design;
-using Siemens.Welrator.Hmi.Utah.Common.Localize;
 
 namespace Siemens.Welrator.Hmi.Utah.Device
 {

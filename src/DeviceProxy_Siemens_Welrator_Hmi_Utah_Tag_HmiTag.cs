@@ -4,17 +4,9 @@ namespace Siemens.Welrator.Hmi.Utah.Device
     using System.Collections;
     using System.ComponentModel;
     using System.Drawing.Design;
-    using System.Windows.Forms;
     using Siemens.Welrator.Hmi.Utah.Common.Base;
-    using Siemens.Welrator.Hmi.Utah.Common.Localize;
-    using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace;
-    using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary;
-    using Siemens.Welrator.Hmi.Utah.Logging;
-    using Siemens.Welrator.Hmi.Utah.Recipe;
-    using Siemens.Welrator.Hmi.Utah.Scripting;
     using Siemens.Welrator.Hmi.Utah.Tag;
     using TL = Siemens.Welrator.Hmi.Utah.Tag;
-
 
     /// <summary>
     /// The class attributes apply to every proxy instance. The comparison list is a single

@@ -2,7 +2,6 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 {
 	using Siemens.Welrator.Hmi.Utah.Common.Base;
 	using Siemens.Welrator.Hmi.Utah.Common.Localize;
-	using Siemens.Welrator.Hmi.Utah.Common.UI;
 	using Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorLibrary;
 	using Siemens.Welrator.Hmi.Utah.Text;
 	using System.Collections;

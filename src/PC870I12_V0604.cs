@@ -1,9 +1,6 @@
-using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Siemens.Welrator.Hmi.Utah.GraphX.GraphXDevices;
-using Siemens.Welrator.Hmi.Utah.Text;
 
 namespace Siemens.Welrator.Hmi.Utah.Device
 {

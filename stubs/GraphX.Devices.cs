@@ -1,6 +1,5 @@
 // Stand-in for the design tool's GraphX device framework, from which a panel skin derives. It is
 // not part of the plug-in: it holds and draws what the skin hands it, and no more.
-using System;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
