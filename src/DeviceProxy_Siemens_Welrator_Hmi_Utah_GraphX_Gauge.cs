@@ -694,13 +694,13 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 
 		/// <summary>
 		/// The process value is typed object so that any bound data type passes through. The getter
-		/// only casts to object, so no conversion happens here.
+		/// returns it uncast, so no conversion happens here.
 		/// </summary>
 		[Dynamic(true), Category("General"), AvailableDataType, MapProperty("Value"), Direction(PropertyDirections.PropRdWr, "")]
 		public object ProcessValue
 		{
 			get {
-				return ((object) this.GetIndexedValue("ProcessValue", typeof (object)));
+				return this.GetIndexedValue("ProcessValue", typeof (object));
 			}
 			set {
 				baseHmiObject["ProcessValue"] = value;
