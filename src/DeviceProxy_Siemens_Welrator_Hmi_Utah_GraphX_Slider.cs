@@ -1190,10 +1190,9 @@ namespace Siemens.Welrator.Hmi.Utah.Device
             get
             {
                 // this array must contain all properties which shouldn't show up in the Animation Editor
-                string[] animationIgnore = new string[] { };
                 // A new empty array is built on every call, so nothing is hidden and callers may
                 // change the result without side effects.
-                return animationIgnore;
+                return new string[] { };
             }
         }
     }
