@@ -137,11 +137,11 @@ namespace Siemens.Welrator.Hmi.Utah.Device {
 				// reports DetailFetchFailed, the invalid stored value is returned unchanged rather
 				// than a cast of an unusable result.
 				if( !Flashing_IsValid( currentValue ) ) {
-					object  tempVal = GetDefaultValue("Flashing",out result);
+					object  defaultValue = GetDefaultValue("Flashing",out result);
 					// Only this one result code blocks the fallback, so any other outcome,
 					// including partial ones, still replaces the value with whatever was fetched.
 					if( result != global::Siemens.Welrator.Hmi.Utah.Common.Base.PropertyResults.DetailFetchFailed ) {
-						currentValue = (Siemens.Welrator.Hmi.Utah.GraphX.FlashingType)tempVal;
+						currentValue = (Siemens.Welrator.Hmi.Utah.GraphX.FlashingType)defaultValue;
 					}
 				}
 				return currentValue;
