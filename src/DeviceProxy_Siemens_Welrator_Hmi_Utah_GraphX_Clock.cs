@@ -497,7 +497,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device {
 		[global::System.ComponentModel.Browsable(false)]
 		public object Object {
 			get {
-				  return (object)GetIndexedValue("Object",typeof(object));
+				  return GetIndexedValue("Object",typeof(object));
 			}
 		}
 

@@ -18,11 +18,11 @@ namespace Siemens.Welrator.Hmi.Utah.Device
         private IPropertyAccess baseHmiObject;
     
         /// <summary>
-        /// The double cast through object makes the base conversion a runtime check, so an argument
-        /// that is not an HmiScreenItem throws InvalidCastException here. The same argument is kept
+        /// The cast to HmiScreenItem is checked at run time, so an argument that is not an
+        /// HmiScreenItem throws InvalidCastException here. The same argument is kept
         /// as IPropertyAccess because every setter writes through its indexer.
         /// </summary>
-        public DeviceProxy_Siemens_Welrator_Hmi_Utah_GraphX_SymbolLibrary (IPropertyAccess BaseHmiObject) : base ((Siemens.Welrator.Hmi.Utah.GraphX.HmiScreenItem)(object)BaseHmiObject)
+        public DeviceProxy_Siemens_Welrator_Hmi_Utah_GraphX_SymbolLibrary (IPropertyAccess BaseHmiObject) : base ((Siemens.Welrator.Hmi.Utah.GraphX.HmiScreenItem)BaseHmiObject)
         {
             this.baseHmiObject = BaseHmiObject;
         }
