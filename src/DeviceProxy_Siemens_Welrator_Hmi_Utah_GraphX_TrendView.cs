@@ -540,7 +540,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
         {
             if (currentValue < 1)
                 return false;
-            if (currentValue > 8)
+            if (currentValue > MaxNrOfCurves)
                 return false;
             return true;
         }
@@ -1475,7 +1475,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 		[System.ComponentModel.Description("axis X points")]
         [GraphX.MapProperty("AxisXPoints")]
 		[RefreshProperties(RefreshProperties.Repaint)]
-        [RangeAttribute(MinValue = 2, MaxValue = 2147483647)]
+        [RangeAttribute(MinValue = 2, MaxValue = int.MaxValue)]
 		[Editor(typeof(Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace.UIBaseNumberTypeEditor), typeof(UITypeEditor))]
 		[DefaultValue(typeof(int), "100")]
 		public int TimeAxisCountPoints
@@ -1490,14 +1490,14 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 			}
 		}
         /// <summary>
-        /// The upper check uses 2147483647, which is int.MaxValue, so no int can exceed it. In
+        /// The upper check uses int.MaxValue, so no int can exceed it. In
         /// practice only values below 2 are rejected.
         /// </summary>
         public bool TimeAxisCountPoints_IsValid(int currentValue)
         {
             if (currentValue < 2)
                 return false;
-            if (currentValue > 2147483647)
+            if (currentValue > int.MaxValue)
                 return false;
             return true;
         }
