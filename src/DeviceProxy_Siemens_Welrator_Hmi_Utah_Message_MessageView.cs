@@ -188,10 +188,10 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 					// "ButtonBarStyle". If the default lookup reports Failed, the invalid value is
 					// returned as read, so callers can still receive a value outside the three
 					// accepted styles.
-					object nonException = GetDefaultValue("ButtonBarStyle", ref errorState);
+					object defaultValue = GetDefaultValue("ButtonBarStyle", ref errorState);
 					if(errorState != PropertyResults.Failed) 
 					{
-						value =(Siemens.Welrator.Hmi.Utah.Message.ButtonBarStyles)nonException;
+						value =(Siemens.Welrator.Hmi.Utah.Message.ButtonBarStyles)defaultValue;
 					}
 
 				}
@@ -677,10 +677,10 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 					// Falls back to the configured default (None) when the stored flashing type is
 					// not accepted. If the default lookup reports Failed, the unaccepted value is
 					// returned unchanged.
-					object nonException = GetDefaultValue("Flashing", ref errorState);
+					object defaultValue = GetDefaultValue("Flashing", ref errorState);
 					if(errorState != PropertyResults.Failed) 
 					{
-						value =(Siemens.Welrator.Hmi.Utah.GraphX.FlashingType)nonException;
+						value =(Siemens.Welrator.Hmi.Utah.GraphX.FlashingType)defaultValue;
 					}
 
 				}
@@ -1029,10 +1029,10 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 					// An unaccepted message source is replaced by the default,
 					// fwMessageQueueMessages. If the default lookup reports Failed, the raw value
 					// read from the object is returned instead.
-					object nonException = GetDefaultValue("MessageSource", ref errorState);
+					object defaultValue = GetDefaultValue("MessageSource", ref errorState);
 					if(errorState != PropertyResults.Failed) 
 					{
-						value =(Siemens.Welrator.Hmi.Utah.GraphX.MsgSourceType)nonException;
+						value =(Siemens.Welrator.Hmi.Utah.GraphX.MsgSourceType)defaultValue;
 					}
 
 				}
@@ -1838,10 +1838,10 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 				{
 					// An unaccepted view type is replaced by the default, FwViewTypeComplex. If
 					// the default lookup reports Failed, the raw value is returned.
-					object nonException = GetDefaultValue("ViewType", ref errorState);
+					object defaultValue = GetDefaultValue("ViewType", ref errorState);
 					if(errorState != PropertyResults.Failed) 
 					{
-						value =(Siemens.Welrator.Hmi.Utah.Message.ViewTypes)nonException;
+						value =(Siemens.Welrator.Hmi.Utah.Message.ViewTypes)defaultValue;
 					}
 
 				}
@@ -1894,10 +1894,10 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 					// Uses the same fallback rule as ViewType, but reads the default registered
 					// under "ViewTypeForSaveStream". This lets the two properties keep separate
 					// defaults.
-					object nonException = GetDefaultValue("ViewTypeForSaveStream", ref errorState);
+					object defaultValue = GetDefaultValue("ViewTypeForSaveStream", ref errorState);
 					if(errorState != PropertyResults.Failed) 
 					{
-						value =(Siemens.Welrator.Hmi.Utah.Message.ViewTypes)nonException;
+						value =(Siemens.Welrator.Hmi.Utah.Message.ViewTypes)defaultValue;
 					}
 
 				}
