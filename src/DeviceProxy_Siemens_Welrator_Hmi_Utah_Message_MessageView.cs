@@ -1069,7 +1069,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
           get
           {
              // Read-only. The stored object is returned as is, without any conversion.
-             return (object)this.GetIndexedValue("Object", typeof(object));
+             return this.GetIndexedValue("Object", typeof(object));
           }
 	   }
 
