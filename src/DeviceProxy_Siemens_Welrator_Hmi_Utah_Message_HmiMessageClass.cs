@@ -230,17 +230,17 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 				// A stored flashing mode outside the allowed set is replaced by the declared
 				// default (Off) on read. If looking up the default fails, the stored value is
 				// returned unchanged. The stored value is never corrected here.
-				FlashModes flashModes1 = baseHmiObject.ArrivedAcknowledgedFlashing;
-				PropertyResults properyResults = new PropertyResults();
+				FlashModes flashMode = baseHmiObject.ArrivedAcknowledgedFlashing;
+				PropertyResults propertyResults = new PropertyResults();
 				// The validity check and the Range attribute must agree; both allow only Fast2 and
 				// Off.
-				if (!this.ArrivedAcknowledgedFlashing_IsValid(flashModes1))
+				if (!this.ArrivedAcknowledgedFlashing_IsValid(flashMode))
 				{
-					object objFlash = this.GetDefaultValue("ArrivedAcknowledgedFlashing", ref properyResults);
-					if (properyResults != PropertyResults.Error)
-						flashModes1 = (FlashModes) objFlash;
+					object defaultValue = this.GetDefaultValue("ArrivedAcknowledgedFlashing", ref propertyResults);
+					if (propertyResults != PropertyResults.Error)
+						flashMode = (FlashModes) defaultValue;
 				}
-				return (flashModes1);
+				return (flashMode);
 			}
 
 			set
@@ -308,15 +308,15 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 			{
 				// Same fallback as ArrivedAcknowledgedFlashing: an invalid stored mode reads as
 				// the default when that default can be resolved.
-				FlashModes flashModes1 = baseHmiObject.ArrivedDepartedAcknowledgedFlashing;
-				PropertyResults properyResults = new PropertyResults();
-				if (!this.ArrivedDepartedAcknowledgedFlashing_IsValid(flashModes1))
+				FlashModes flashMode = baseHmiObject.ArrivedDepartedAcknowledgedFlashing;
+				PropertyResults propertyResults = new PropertyResults();
+				if (!this.ArrivedDepartedAcknowledgedFlashing_IsValid(flashMode))
 				{
-					object objFlash = this.GetDefaultValue("ArrivedDepartedAcknowledgedFlashing", ref properyResults);
-					if (properyResults != PropertyResults.Error)
-						flashModes1 = (FlashModes) objFlash;
+					object defaultValue = this.GetDefaultValue("ArrivedDepartedAcknowledgedFlashing", ref propertyResults);
+					if (propertyResults != PropertyResults.Error)
+						flashMode = (FlashModes) defaultValue;
 				}
-				return (flashModes1);
+				return (flashMode);
 			}
 
 			set
@@ -361,15 +361,15 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 			get
 			{
 				// Same fallback as ArrivedAcknowledgedFlashing for the arrived-and-departed state.
-				FlashModes flashModes1 = baseHmiObject.ArrivedDepartedFlashing;
-				PropertyResults properyResults = new PropertyResults();
-				if (!this.ArrivedDepartedFlashing_IsValid(flashModes1))
+				FlashModes flashMode = baseHmiObject.ArrivedDepartedFlashing;
+				PropertyResults propertyResults = new PropertyResults();
+				if (!this.ArrivedDepartedFlashing_IsValid(flashMode))
 				{
-					object objFlash = this.GetDefaultValue("ArrivedDepartedFlashing", ref properyResults);
-					if (properyResults != PropertyResults.Error)
-						flashModes1 = (FlashModes) objFlash;
+					object defaultValue = this.GetDefaultValue("ArrivedDepartedFlashing", ref propertyResults);
+					if (propertyResults != PropertyResults.Error)
+						flashMode = (FlashModes) defaultValue;
 				}
-				return (flashModes1);
+				return (flashMode);
 			}
 
 			set
@@ -397,15 +397,15 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 			get
 			{
 				// Same fallback as ArrivedAcknowledgedFlashing for the arrived state.
-				FlashModes flashModes1 = baseHmiObject.ArrivedFlashing;
-				PropertyResults properyResults = new PropertyResults();
-				if (!this.ArrivedFlashing_IsValid(flashModes1))
+				FlashModes flashMode = baseHmiObject.ArrivedFlashing;
+				PropertyResults propertyResults = new PropertyResults();
+				if (!this.ArrivedFlashing_IsValid(flashMode))
 				{
-					object objFlash = this.GetDefaultValue("ArrivedFlashing", ref properyResults);
-					if (properyResults != PropertyResults.Error)
-						flashModes1 = (FlashModes) objFlash;
+					object defaultValue = this.GetDefaultValue("ArrivedFlashing", ref propertyResults);
+					if (propertyResults != PropertyResults.Error)
+						flashMode = (FlashModes) defaultValue;
 				}
-				return (flashModes1);
+				return (flashMode);
 			}
 
 			set
