@@ -778,8 +778,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 		{
 			// The getter does not read the underlying object and always returns false.
 			get {
-				bool _currentValue = false;
-				return _currentValue;
+				return false;
 			}
 		}
 		/// <summary>
