@@ -653,19 +653,19 @@ namespace Siemens.Welrator.Hmi.Utah.Device {
                 Siemens.Welrator.Hmi.Utah.GraphX.FlashingType val = ((Siemens.Welrator.Hmi.Utah.GraphX.FlashingType)(this.GetIndexedValue("Flashing", typeof(Siemens.Welrator.Hmi.Utah.GraphX.FlashingType))));
                 // The variable is initialised only because it is passed as an out argument;
                 // GetDefaultValue overwrites it.
-                Siemens.Welrator.Hmi.Utah.Common.Base.PropertyResults outState = new Siemens.Welrator.Hmi.Utah.Common.Base.PropertyResults();
+                Siemens.Welrator.Hmi.Utah.Common.Base.PropertyResults propertyResults = new Siemens.Welrator.Hmi.Utah.Common.Base.PropertyResults();
                 // A stored value outside the two allowed members is replaced by the registered
                 // default on read. The corrected value is only returned and is never written back
                 // to the base object.
                 if ((this.Flashing_IsValid(val) == false)) {
-                    object newVal = this.GetDefaultValue("Flashing", out outState);
+                    object defaultValue = this.GetDefaultValue("Flashing", out propertyResults);
                     // If the default cannot be obtained, the invalid stored value is returned as
                     // it is rather than throwing.
-                    if ((outState != Siemens.Welrator.Hmi.Utah.Common.Base.PropertyResults.DefaultValueError)) {
+                    if ((propertyResults != Siemens.Welrator.Hmi.Utah.Common.Base.PropertyResults.DefaultValueError)) {
                         // This cast assumes the default is a boxed FlashingType. Any other type
                         // returned without DefaultValueError would throw InvalidCastException
                         // here.
-                        val = ((Siemens.Welrator.Hmi.Utah.GraphX.FlashingType)(newVal));
+                        val = ((Siemens.Welrator.Hmi.Utah.GraphX.FlashingType)(defaultValue));
                     }
                 }
                 return val;
