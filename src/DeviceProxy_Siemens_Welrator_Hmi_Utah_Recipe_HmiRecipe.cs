@@ -311,17 +311,17 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 				// this getter returns, and the base object keeps the invalid value until a setter
 				// writes a new one.
 				Siemens.Welrator.Hmi.Utah.Logging.StorageMedia ret = baseHmiObject.StoreLocation;
-				Utah.Common.Base.PropertyResults pr = default(Utah.Common.Base.PropertyResults);
+				Utah.Common.Base.PropertyResults propertyResults = default(Utah.Common.Base.PropertyResults);
 				// Any StorageMedia other than WELRATOR_MEMORY_CARD or File falls back to the
 				// declared default, which is File per the DefaultValue attribute above.
 				if (!StoreLocation_IsValid(ret))
 				{
-					object v = GetDefaultValue("StoreLocation", ref pr);
+					object defaultValue = GetDefaultValue("StoreLocation", ref propertyResults);
 					// If the default lookup reports UIncorrect, the invalid stored value is
 					// returned unchanged instead of casting a value that may not be a
 					// StorageMedia.
-					if(pr != PropertyResults.UIncorrect)
-						ret = (Siemens.Welrator.Hmi.Utah.Logging.StorageMedia) v;
+					if(propertyResults != PropertyResults.UIncorrect)
+						ret = (Siemens.Welrator.Hmi.Utah.Logging.StorageMedia) defaultValue;
 				}
 				return ret;
 			}
