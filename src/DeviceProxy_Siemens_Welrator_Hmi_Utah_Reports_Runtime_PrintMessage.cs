@@ -341,16 +341,16 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 		 get {
 				  MsgSourceType retValue;
 				  retValue = (MsgSourceType)GetIndexedValue("MessageSource", typeof(MsgSourceType));
-				  PropertyResults msgResult;
+				  PropertyResults propertyResults;
 				 // Validation runs on read, not in the setter, so an out-of-range value can stay
 				 // stored while readers see the default.
 				 if (!MessageSource_IsValid(retValue))
 				 {
 				   // If the default lookup reports Bad, the invalid stored value is returned
 				   // unchanged. The getter therefore does not guarantee a value of 2 or 0.
-				   object o = GetDefaultValue("MessageSource", out msgResult);
-				    if (msgResult != PropertyResults.Bad)
-				      retValue = (MsgSourceType)o;
+				   object defaultValue = GetDefaultValue("MessageSource", out propertyResults);
+				    if (propertyResults != PropertyResults.Bad)
+				      retValue = (MsgSourceType)defaultValue;
 				      }
 				return retValue;
 				}
