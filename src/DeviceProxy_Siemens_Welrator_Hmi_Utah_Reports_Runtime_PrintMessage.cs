@@ -377,7 +377,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 		{
 		 get {
 				// Read-only passthrough. The stored object is returned without conversion.
-				return (Object)GetIndexedValue("Object", typeof(Object));
+				return GetIndexedValue("Object", typeof(Object));
 				}
 		}
 

@@ -170,7 +170,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device {
 		/// </summary>
 		[Browsable(false)]
 		public object Object { 
-			get { return (object)GetIndexedValue("Object", typeof(object));} 
+			get { return GetIndexedValue("Object", typeof(object));} 
 		} 
 
 		[MergableProperty(false)]
