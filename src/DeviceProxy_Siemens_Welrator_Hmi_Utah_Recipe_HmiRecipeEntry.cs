@@ -168,7 +168,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
       [DefaultValue(typeof(HmiObjectHandle), "Empty")]
       [Editor(typeof(UIHmiTextEditor), typeof(UITypeEditor))]
       [TypeConverter(typeof(HmiTextTypeConverter))]
-      [TextObjectProperties(TextTypeId = (Int32)(8), WordWrap = true)]
+      [TextObjectProperties(TextTypeId = 8, WordWrap = true)]
       [Category("Infotext")]
       [Description("Infotext")]
       public HmiObjectHandle InfoText
