@@ -690,9 +690,9 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 					{
 						// The property name string must match this property's name exactly,
 						// because the default is looked up by name.
-						object dValue = base.GetDefaultValue("SystemMessageTypes", ref statusFlag);
+						object defaultValue = base.GetDefaultValue("SystemMessageTypes", ref statusFlag);
 						if(statusFlag != PropertyResults.HasStaticDefault)
-							currentValue = (Siemens.Welrator.Hmi.Utah.Device.SystemMessageTypes)dValue;
+							currentValue = (Siemens.Welrator.Hmi.Utah.Device.SystemMessageTypes)defaultValue;
 					}
 					return currentValue;
 				}
