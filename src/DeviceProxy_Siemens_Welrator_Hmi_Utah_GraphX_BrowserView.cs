@@ -17,10 +17,10 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 		private IPropertyAccess baseHmiObject;
 		/// <summary>
 		/// The same object is kept twice: the base gets it as an HmiScreenItem and this field keeps
-		/// it as IPropertyAccess for indexed writes. The cast goes through object, so an argument
-		/// that is not an HmiScreenItem throws InvalidCastException before the field is set.
+		/// it as IPropertyAccess for indexed writes. The cast to HmiScreenItem throws
+		/// InvalidCastException for an argument that is not one, before the field is set.
 		/// </summary>
-		public DeviceProxy_Siemens_Welrator_Hmi_Utah_GraphX_BrowserView(IPropertyAccess BaseHmiObject) : base((HmiScreenItem) (object) BaseHmiObject)
+		public DeviceProxy_Siemens_Welrator_Hmi_Utah_GraphX_BrowserView(IPropertyAccess BaseHmiObject) : base((HmiScreenItem) BaseHmiObject)
 		{
 			this.baseHmiObject = BaseHmiObject;
 		}
