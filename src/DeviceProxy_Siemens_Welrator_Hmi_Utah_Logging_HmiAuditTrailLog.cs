@@ -176,19 +176,19 @@ namespace Siemens.Welrator.Hmi.Utah.Device {
                 // default is shown instead, while the stored value stays unchanged until it is
                 // set.
                 Logging.StorageMedia
-                defaultValue = this.baseHmiObject.StorageMedia;
+                storageMedia = this.baseHmiObject.StorageMedia;
                 PropertyResults
                 defaultValueResult = PropertyResults.NotSet;
-                if ((this.StorageMedia_IsValid(defaultValue) == false)) {
+                if ((this.StorageMedia_IsValid(storageMedia) == false)) {
                     object
                     result = this.GetDefaultValue("StorageMedia", ref defaultValueResult);
                     // If the default lookup fails, the invalid stored value is returned unchanged
                     // rather than throwing.
                     if ((defaultValueResult != PropertyResults.Failed)) {
-                        defaultValue = ((Logging.StorageMedia)(result));
+                        storageMedia = ((Logging.StorageMedia)(result));
                     }
                 }
-                return defaultValue;
+                return storageMedia;
             }
             set {
                 this.baseHmiObject.StorageMedia = value;

@@ -238,17 +238,17 @@ namespace Siemens.Welrator.Hmi.Utah.Device {
                 // An unsupported stored medium is displayed as the configured default; if that
                 // lookup fails, the stored value is shown as is.
                 Logging.StorageMedia
-                defaultValue = this.baseHmiObject.StorageMedia;
+                storageMedia = this.baseHmiObject.StorageMedia;
                 PropertyResults
                 defaultValueResult = PropertyResults.NotSet;
-                if ((this.StorageMedia_IsValid(defaultValue) == false)) {
+                if ((this.StorageMedia_IsValid(storageMedia) == false)) {
                     object
                     result = this.GetDefaultValue("StorageMedia", ref defaultValueResult);
                     if ((defaultValueResult != PropertyResults.Failed)) {
-                        defaultValue = ((Logging.StorageMedia)(result));
+                        storageMedia = ((Logging.StorageMedia)(result));
                     }
                 }
-                return defaultValue;
+                return storageMedia;
             }
             set {
                 this.baseHmiObject.StorageMedia = value;

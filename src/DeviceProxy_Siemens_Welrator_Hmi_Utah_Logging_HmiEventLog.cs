@@ -255,17 +255,17 @@ namespace Siemens.Welrator.Hmi.Utah.Device {
                 // An invalid stored medium is shown as the configured default, but only when the
                 // default lookup does not fail; the stored value itself is left unchanged.
                 Logging.StorageMedia
-                defaultValue = this.baseHmiObject.StorageMedia;
+                storageMedia = this.baseHmiObject.StorageMedia;
                 PropertyResults
                 defaultValueResult = PropertyResults.NotSet;
-                if ((this.StorageMedia_IsValid(defaultValue) == false)) {
+                if ((this.StorageMedia_IsValid(storageMedia) == false)) {
                     object
                     result = this.GetDefaultValue("StorageMedia", ref defaultValueResult);
                     if ((defaultValueResult != PropertyResults.Failed)) {
-                        defaultValue = ((Logging.StorageMedia)(result));
+                        storageMedia = ((Logging.StorageMedia)(result));
                     }
                 }
-                return defaultValue;
+                return storageMedia;
             }
             set {
                 this.baseHmiObject.StorageMedia = value;
