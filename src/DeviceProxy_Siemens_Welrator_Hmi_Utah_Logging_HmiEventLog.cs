@@ -60,9 +60,9 @@ namespace Siemens.Welrator.Hmi.Utah.Device {
         public static string[] PathValue {
             get {
                 string[]
-                d = new string[1];
-                d[0] = "";
-                return d;
+                result = new string[1];
+                result[0] = "";
+                return result;
             }
         }
         
