@@ -97,11 +97,10 @@ namespace Device.Tests
 			string calls = "";
 			foreach (string name in new[] { "Arrived", "Departed", "Acknowledged", "LoopInAlarm" })
 			{
-				string eventName = name;
 				proxy.GetType().GetEvent(name).AddEventHandler(proxy, (EventHandler) delegate(object sender, EventArgs e)
 				{
 					Assert.Same(message, sender);
-					calls += eventName + ";";
+					calls += name + ";";
 				});
 			}
 
