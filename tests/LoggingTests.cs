@@ -26,11 +26,11 @@ namespace Device.Tests
 		public void StorageMediaTheLogDoesNotAllowReadsAsItsDefault(string hostType, StorageMedia stored, StorageMedia shown)
 		{
 			var proxy = (DeviceProxy) Host.CreateProxy(hostType);
-			var storageMedia = proxy.GetType().GetProperty("StorageMedia");
+			var storageMediaProperty = proxy.GetType().GetProperty("StorageMedia");
 
 			proxy.BaseHmiObject.GetType().GetProperty("StorageMedia").SetValue(proxy.BaseHmiObject, stored);
 
-			Assert.Equal(shown, storageMedia.GetValue(proxy));
+			Assert.Equal(shown, storageMediaProperty.GetValue(proxy));
 		}
 	}
 }
